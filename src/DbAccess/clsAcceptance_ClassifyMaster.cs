@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using WMLIB;
+using DB = WMLIB.DB;
 
 namespace DBACCESS
 {

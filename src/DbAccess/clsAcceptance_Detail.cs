@@ -45,7 +45,7 @@ namespace DBACCESS
         public DBEC mDBEC
         {
             get { return _mDBEC; }
-            set { _mDBEC = value; }
+            set { _mDBEC = value; dbEgn = value; }
         }
         public int DBCount
         {
@@ -239,6 +239,7 @@ namespace DBACCESS
                 {
                     sSql += "And ";
                     sSql += "Acceptance.Detail.予約フラグ= ";
+                    sSql += "'" + SqlText(ReserveFlag) + "' ";
                 }
                 // The three subject codes are combined with OR inside one parenthesis that is
                 // opened only when the first code is set. A second or third code is useful only

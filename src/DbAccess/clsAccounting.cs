@@ -174,7 +174,7 @@ namespace DBACCESS
                 strSql += " From ";
                 strSql += "\t\tAccountingInPatient.PtMain ";
                 strSql += " Where ";
-                strSql += "\t\t開始日 >= " + _mDBEC.Legal(tblBedMain.Rows[0]["入院日"] + " 00:00:00", DbType.DateTime);
+                strSql += "\t\t開始日 >= " + _mDBEC.Legal(Convert.ToDateTime(tblBedMain.Rows[0]["入院日"]).ToString("yyyy-MM-dd") + " 00:00:00", DbType.DateTime);
                 strSql += " And 患者ID = " + _mDBEC.Legal(tblBedMain.Rows[0]["患者_患者ID"], DbType.String);
                 strSql += " And StatusCD = 0";
                 strSql += " Order By 開始日 DESC";

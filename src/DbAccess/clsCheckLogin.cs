@@ -78,7 +78,7 @@ namespace DBACCESS
                 _DataAuthorityGroup = null;
                 _DataAuthorityGroupSub = null;
                 _DataStaff = null;
-                _DataAuthorityGroupSub = null;
+                _DataStaffSub = null;
 
                 //-----------------
                 //認証
@@ -117,7 +117,7 @@ namespace DBACCESS
                 _DataAuthorityGroup = null;
                 _DataAuthorityGroupSub = null;
                 _DataStaff = null;
-                _DataAuthorityGroupSub = null;
+                _DataStaffSub = null;
 
                 //-----------------
                 //認証
@@ -167,7 +167,7 @@ namespace DBACCESS
                 _DataAuthorityGroup = null;
                 _DataAuthorityGroupSub = null;
                 _DataStaff = null;
-                _DataAuthorityGroupSub = null;
+                _DataStaffSub = null;
 
                 //-----------------
                 //認証

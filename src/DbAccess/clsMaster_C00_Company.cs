@@ -356,8 +356,7 @@ namespace DBACCESS
                 string SQL = string.Empty;
 
                 SQL += " SELECT ";
-                // This reads column 事業所コード, while the other queries use JS_事業所コード.
-                SQL += "\t\tMAX(事業所コード)";
+                SQL += "\t\tMAX(JS_事業所コード)";
                 SQL += " FROM ";
                 SQL += "\t\tAcceptance.MstOffice ";
                 SQL += " WHERE ";

@@ -21,7 +21,7 @@ namespace DBACCESS
             try
             {
                 string strSql = string.Empty;
-                strSql = strSql + " Select 姓 ";
+                strSql = strSql + " Select 旧姓 ";
                 strSql = strSql + " From " + TableName;
                 strSql = strSql + " Where relPatient = '" + EscapeSql(strrelPatient) + "'";
                 strSql = strSql + " Order By 対象期間開始";

@@ -1,0 +1,2 @@
+-- Clinic database schema (InterSystems Caché), run by the database stand-in at start.
+-- stand-in: dates as text

@@ -1,0 +1,1 @@
+-- Payroll database schema (SQL Server), run by the database stand-in at start.
