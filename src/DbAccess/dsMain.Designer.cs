@@ -2,11 +2,518 @@ namespace DBAccess {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("dsMain")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsMain : global::System.Data.DataSet {
+        
+        private ViwDaryaftMahianehAshkhasDataTable tableViwDaryaftMahianehAshkhas;
+        
+        private ViwNationalOrgansDataTable tableViwNationalOrgans;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public dsMain() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected dsMain(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["ViwDaryaftMahianehAshkhas"] != null)) {
+                    base.Tables.Add(new ViwDaryaftMahianehAshkhasDataTable(ds.Tables["ViwDaryaftMahianehAshkhas"]));
+                }
+                if ((ds.Tables["ViwNationalOrgans"] != null)) {
+                    base.Tables.Add(new ViwNationalOrgansDataTable(ds.Tables["ViwNationalOrgans"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwDaryaftMahianehAshkhasDataTable ViwDaryaftMahianehAshkhas {
+            get {
+                return this.tableViwDaryaftMahianehAshkhas;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwNationalOrgansDataTable ViwNationalOrgans {
+            get {
+                return this.tableViwNationalOrgans;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars(bool initTable) {
+            this.tableViwDaryaftMahianehAshkhas = ((ViwDaryaftMahianehAshkhasDataTable)(base.Tables["ViwDaryaftMahianehAshkhas"]));
+            this.tableViwNationalOrgans = ((ViwNationalOrgansDataTable)(base.Tables["ViwNationalOrgans"]));
+            if ((initTable == true)) {
+                if ((this.tableViwDaryaftMahianehAshkhas != null)) {
+                    this.tableViwDaryaftMahianehAshkhas.InitVars();
+                }
+                if ((this.tableViwNationalOrgans != null)) {
+                    this.tableViwNationalOrgans.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "dsMain";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsMain.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableViwDaryaftMahianehAshkhas = new ViwDaryaftMahianehAshkhasDataTable();
+            base.Tables.Add(this.tableViwDaryaftMahianehAshkhas);
+            this.tableViwNationalOrgans = new ViwNationalOrgansDataTable();
+            base.Tables.Add(this.tableViwNationalOrgans);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsMain ds = new dsMain();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwDaryaftMahianehAshkhasRowChangeEventHandler(object sender, ViwDaryaftMahianehAshkhasRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void DaryaftMahianehRowChangeEventHandler(object sender, DaryaftMahianehRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwNationalOrgansRowChangeEventHandler(object sender, ViwNationalOrgansRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ViwDaryaftMahianehAshkhasDataTable : global::System.Data.TypedTableBase<ViwDaryaftMahianehAshkhasRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnOrganID;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            private global::System.Data.DataColumn columnFlags;
+            
+            private global::System.Data.DataColumn columnCodeMelli;
+            
+            private global::System.Data.DataColumn columnCodePersonel;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnFamily;
+            
+            private global::System.Data.DataColumn columnJensiat;
+            
+            private global::System.Data.DataColumn columnTahol;
+            
+            private global::System.Data.DataColumn columnOlad;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdam;
+            
+            private global::System.Data.DataColumn columnMadrak;
+            
+            private global::System.Data.DataColumn columnSandogh;
+            
+            private global::System.Data.DataColumn columnBimeh;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnDaryaftID;
+            
+            private global::System.Data.DataColumn columnAshkasID;
+            
+            private global::System.Data.DataColumn columnDaryaftFlags;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFogShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnDaryaftDescription;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateDate;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateUserID;
+            
+            private global::System.Data.DataColumn columnShomarehHesab;
+            
+            private global::System.Data.DataColumn columnShobehID;
+            
+            private global::System.Data.DataColumn columnNameNoSpace;
+            
+            private global::System.Data.DataColumn columnFamilyNoSpace;
+            
+            private global::System.Data.DataColumn columnJensiatName;
+            
+            private global::System.Data.DataColumn columnTaholName;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdamName;
+            
+            private global::System.Data.DataColumn columnMadrakName;
+            
+            private global::System.Data.DataColumn columnSandoghName;
+            
+            private global::System.Data.DataColumn columnBimehName;
+            
+            private global::System.Data.DataColumn columnShobehCode;
+            
+            private global::System.Data.DataColumn columnShobehTitle;
+            
+            private global::System.Data.DataColumn columnShobehTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnBankID;
+            
+            private global::System.Data.DataColumn columnEnteghalBankID;
+            
+            private global::System.Data.DataColumn columnBankTitle;
+            
+            private global::System.Data.DataColumn columnBankTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayer;
+            
+            private global::System.Data.DataColumn columnSum;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columnTavallod;
+            
+            private global::System.Data.DataColumn columnSanavat;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnSaleTavallod;
+            
+            private global::System.Data.DataColumn columnSanavatKhedmat;
+            
+            private global::System.Data.DataColumn columnDaryaft;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftMahianehAshkhasDataTable() {
+                this.TableName = "ViwDaryaftMahianehAshkhas";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftMahianehAshkhasDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwDaryaftMahianehAshkhasDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftMahianehAshkhasRowChangeEventHandler ViwDaryaftMahianehAshkhasRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftMahianehAshkhasRowChangeEventHandler ViwDaryaftMahianehAshkhasRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftMahianehAshkhasRowChangeEventHandler ViwDaryaftMahianehAshkhasRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftMahianehAshkhasRowChangeEventHandler ViwDaryaftMahianehAshkhasRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnOrganID = base.Columns["OrganID"];
+                this.columnOstanID = base.Columns["OstanID"];
+                this.columnFlags = base.Columns["Flags"];
+                this.columnCodeMelli = base.Columns["CodeMelli"];
+                this.columnCodePersonel = base.Columns["CodePersonel"];
+                this.columnName = base.Columns["Name"];
+                this.columnFamily = base.Columns["Family"];
+                this.columnJensiat = base.Columns["Jensiat"];
+                this.columnTahol = base.Columns["Tahol"];
+                this.columnOlad = base.Columns["Olad"];
+                this.columnNoeEstekhdam = base.Columns["NoeEstekhdam"];
+                this.columnMadrak = base.Columns["Madrak"];
+                this.columnSandogh = base.Columns["Sandogh"];
+                this.columnBimeh = base.Columns["Bimeh"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnDaryaftID = base.Columns["DaryaftID"];
+                this.columnAshkasID = base.Columns["AshkasID"];
+                this.columnDaryaftFlags = base.Columns["DaryaftFlags"];
+                this.columnMabna = base.Columns["Mabna"];
+                this.columnSanavati = base.Columns["Sanavati"];
+                this.columnFogShoghl = base.Columns["FogShoghl"];
+                this.columnTafavotTatbig = base.Columns["TafavotTatbig"];
+                this.columnTafavotHamtarazi = base.Columns["TafavotHamtarazi"];
+                this.columnSakhtiMohit = base.Columns["SakhtiMohit"];
+                this.columnNobatKari = base.Columns["NobatKari"];
+                this.columnKomakAyeleh = base.Columns["KomakAyeleh"];
+                this.columnKomakOlad = base.Columns["KomakOlad"];
+                this.columnFoghJazb = base.Columns["FoghJazb"];
+                this.columnTafavotHadaghal = base.Columns["TafavotHadaghal"];
+                this.columnFoghTadil = base.Columns["FoghTadil"];
+                this.columnFoghMakhsos = base.Columns["FoghMakhsos"];
+                this.columnBazDolat = base.Columns["BazDolat"];
+                this.columnBimeTaminDolat = base.Columns["BimeTaminDolat"];
+                this.columnBimeDarmaniDolat = base.Columns["BimeDarmaniDolat"];
+                this.columnBazDolatKeshavarzi = base.Columns["BazDolatKeshavarzi"];
+                this.columnDaryaftDescription = base.Columns["DaryaftDescription"];
+                this.columnDaryaftUpdateDate = base.Columns["DaryaftUpdateDate"];
+                this.columnDaryaftUpdateUserID = base.Columns["DaryaftUpdateUserID"];
+                this.columnShomarehHesab = base.Columns["ShomarehHesab"];
+                this.columnShobehID = base.Columns["ShobehID"];
+                this.columnNameNoSpace = base.Columns["NameNoSpace"];
+                this.columnFamilyNoSpace = base.Columns["FamilyNoSpace"];
+                this.columnJensiatName = base.Columns["JensiatName"];
+                this.columnTaholName = base.Columns["TaholName"];
+                this.columnNoeEstekhdamName = base.Columns["NoeEstekhdamName"];
+                this.columnMadrakName = base.Columns["MadrakName"];
+                this.columnSandoghName = base.Columns["SandoghName"];
+                this.columnBimehName = base.Columns["BimehName"];
+                this.columnShobehCode = base.Columns["ShobehCode"];
+                this.columnShobehTitle = base.Columns["ShobehTitle"];
+                this.columnShobehTitleNoSpace = base.Columns["ShobehTitleNoSpace"];
+                this.columnBankID = base.Columns["BankID"];
+                this.columnEnteghalBankID = base.Columns["EnteghalBankID"];
+                this.columnBankTitle = base.Columns["BankTitle"];
+                this.columnBankTitleNoSpace = base.Columns["BankTitleNoSpace"];
+                this.columnFoghBadiAboHava = base.Columns["FoghBadiAboHava"];
+                this.columnFoghTashilat = base.Columns["FoghTashilat"];
+                this.columnFoghMahalKhedmat = base.Columns["FoghMahalKhedmat"];
+                this.columnFoghVijeh = base.Columns["FoghVijeh"];
+                this.columnHaghBarjesteghi = base.Columns["HaghBarjesteghi"];
+                this.columnHaghMasoliat = base.Columns["HaghMasoliat"];
+                this.columnFoghMahroom = base.Columns["FoghMahroom"];
+                this.columnFoghKharej = base.Columns["FoghKharej"];
+                this.columnHaghMatab = base.Columns["HaghMatab"];
+                this.columnHaghNavarMarzi = base.Columns["HaghNavarMarzi"];
+                this.columnTafavotGhoroh = base.Columns["TafavotGhoroh"];
+                this.columnHaghAshaeh = base.Columns["HaghAshaeh"];
+                this.columnFoghKhas = base.Columns["FoghKhas"];
+                this.columnFoghSarparasti = base.Columns["FoghSarparasti"];
+                this.columnFoghModiriat = base.Columns["FoghModiriat"];
+                this.columnFoghIsarghari = base.Columns["FoghIsarghari"];
+                this.columnSayerPardakhti = base.Columns["SayerPardakhti"];
+                this.columnMaliat = base.Columns["Maliat"];
+                this.columnBazKarmand = base.Columns["BazKarmand"];
+                this.columnBimeTaminKarmand = base.Columns["BimeTaminKarmand"];
+                this.columnBimeDarmaniKarmand = base.Columns["BimeDarmaniKarmand"];
+                this.columnBazKarmandKeshavarzi = base.Columns["BazKarmandKeshavarzi"];
+                this.columnMahAvvalVaSayer = base.Columns["MahAvvalVaSayer"];
+                this.columnSum = base.Columns["Sum"];
+                this.columnSayerKosor = base.Columns["SayerKosor"];
+                this.columnTavallod = base.Columns["Tavallod"];
+                this.columnSanavat = base.Columns["Sanavat"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnSaleTavallod = base.Columns["SaleTavallod"];
+                this.columnSanavatKhedmat = base.Columns["SanavatKhedmat"];
+                this.columnDaryaft = base.Columns["Daryaft"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -491,14 +998,524 @@ namespace DBAccess {
             
             private global::System.Data.DataColumn columnOstanID;
 
-            private DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowChanging;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowChanging;
             
-            private DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowChanged;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowChanged;
             
-            private DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowDeleting;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowDeleting;
             
-            private DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowDeleted;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehRowChangeEventHandler DaryaftMahianehRowDeleted;
         }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ViwNationalOrgansDataTable : global::System.Data.TypedTableBase<ViwNationalOrgansRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
+            private global::System.Data.DataColumn columnOrderBy;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            private global::System.Data.DataColumn columnCredit;
+            
+            private global::System.Data.DataColumn columnUsedCredit;
+            
+            private global::System.Data.DataColumn columnRelUpdateDate;
+            
+            private global::System.Data.DataColumn columnRelUpdateUserID;
+            
+            private global::System.Data.DataColumn columnTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnYear;
+            
+            private global::System.Data.DataColumn columnOstani;
+            
+            private global::System.Data.DataColumn columnFlags;
+            
+            private global::System.Data.DataColumn columnHoghooghHessab;
+            
+            private global::System.Data.DataColumn columnHoghooghShobehID;
+            
+            private global::System.Data.DataColumn columnKosorHessab;
+            
+            private global::System.Data.DataColumn columnKosorShobehID;
+            
+            private global::System.Data.DataColumn columnBankKosor;
+            
+            private global::System.Data.DataColumn columnBankKosorNoSpace;
+            
+            private global::System.Data.DataColumn columnBankHoghoogh;
+            
+            private global::System.Data.DataColumn columnBankHoghooghNoSpace;
+            
+            private global::System.Data.DataColumn columnShobehHoghoogh;
+            
+            private global::System.Data.DataColumn columnShobehCodeHoghoogh;
+            
+            private global::System.Data.DataColumn columnShobehKosor;
+            
+            private global::System.Data.DataColumn columnShobehKosorCode;
+            
+            private global::System.Data.DataColumn columnTabagheBandi;
+            
+            private global::System.Data.DataColumn columnTabagheBandiDescription;
+            
+            private global::System.Data.DataColumn columnTabagheBandiID;
+            
+            private global::System.Data.DataColumn columnAssign;
+            
+            private global::System.Data.DataColumn columnAssignPercent;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwNationalOrgansDataTable() {
+                this.TableName = "ViwNationalOrgans";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwNationalOrgansDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwNationalOrgansDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn TitleNoSpaceColumn {
+                get {
+                    return this.columnTitleNoSpace;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwNationalOrgansRowChangeEventHandler ViwNationalOrgansRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwNationalOrgansRowChangeEventHandler ViwNationalOrgansRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwNationalOrgansRowChangeEventHandler ViwNationalOrgansRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwNationalOrgansRowChangeEventHandler ViwNationalOrgansRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnType = base.Columns["Type"];
+                this.columnCode = base.Columns["Code"];
+                this.columnTitle = base.Columns["Title"];
+                this.columnOrderBy = base.Columns["OrderBy"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnOstanID = base.Columns["OstanID"];
+                this.columnCredit = base.Columns["Credit"];
+                this.columnUsedCredit = base.Columns["UsedCredit"];
+                this.columnRelUpdateDate = base.Columns["RelUpdateDate"];
+                this.columnRelUpdateUserID = base.Columns["RelUpdateUserID"];
+                this.columnTitleNoSpace = base.Columns["TitleNoSpace"];
+                this.columnYear = base.Columns["Year"];
+                this.columnOstani = base.Columns["Ostani"];
+                this.columnFlags = base.Columns["Flags"];
+                this.columnHoghooghHessab = base.Columns["HoghooghHessab"];
+                this.columnHoghooghShobehID = base.Columns["HoghooghShobehID"];
+                this.columnKosorHessab = base.Columns["KosorHessab"];
+                this.columnKosorShobehID = base.Columns["KosorShobehID"];
+                this.columnBankKosor = base.Columns["BankKosor"];
+                this.columnBankKosorNoSpace = base.Columns["BankKosorNoSpace"];
+                this.columnBankHoghoogh = base.Columns["BankHoghoogh"];
+                this.columnBankHoghooghNoSpace = base.Columns["BankHoghooghNoSpace"];
+                this.columnShobehHoghoogh = base.Columns["ShobehHoghoogh"];
+                this.columnShobehCodeHoghoogh = base.Columns["ShobehCodeHoghoogh"];
+                this.columnShobehKosor = base.Columns["ShobehKosor"];
+                this.columnShobehKosorCode = base.Columns["ShobehKosorCode"];
+                this.columnTabagheBandi = base.Columns["TabagheBandi"];
+                this.columnTabagheBandiDescription = base.Columns["TabagheBandiDescription"];
+                this.columnTabagheBandiID = base.Columns["TabagheBandiID"];
+                this.columnAssign = base.Columns["Assign"];
+                this.columnAssignPercent = base.Columns["AssignPercent"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnOrderBy = new global::System.Data.DataColumn("OrderBy", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderBy);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnUpdateDate = new global::System.Data.DataColumn("UpdateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateDate);
+                this.columnUpdateUserID = new global::System.Data.DataColumn("UpdateUserID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateUserID);
+                this.columnOstanID = new global::System.Data.DataColumn("OstanID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOstanID);
+                this.columnCredit = new global::System.Data.DataColumn("Credit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCredit);
+                this.columnUsedCredit = new global::System.Data.DataColumn("UsedCredit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsedCredit);
+                this.columnRelUpdateDate = new global::System.Data.DataColumn("RelUpdateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRelUpdateDate);
+                this.columnRelUpdateUserID = new global::System.Data.DataColumn("RelUpdateUserID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRelUpdateUserID);
+                this.columnTitleNoSpace = new global::System.Data.DataColumn("TitleNoSpace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitleNoSpace);
+                this.columnYear = new global::System.Data.DataColumn("Year", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYear);
+                this.columnOstani = new global::System.Data.DataColumn("Ostani", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOstani);
+                this.columnFlags = new global::System.Data.DataColumn("Flags", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFlags);
+                this.columnHoghooghHessab = new global::System.Data.DataColumn("HoghooghHessab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoghooghHessab);
+                this.columnHoghooghShobehID = new global::System.Data.DataColumn("HoghooghShobehID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoghooghShobehID);
+                this.columnKosorHessab = new global::System.Data.DataColumn("KosorHessab", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKosorHessab);
+                this.columnKosorShobehID = new global::System.Data.DataColumn("KosorShobehID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKosorShobehID);
+                this.columnBankKosor = new global::System.Data.DataColumn("BankKosor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankKosor);
+                this.columnBankKosorNoSpace = new global::System.Data.DataColumn("BankKosorNoSpace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankKosorNoSpace);
+                this.columnBankHoghoogh = new global::System.Data.DataColumn("BankHoghoogh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankHoghoogh);
+                this.columnBankHoghooghNoSpace = new global::System.Data.DataColumn("BankHoghooghNoSpace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankHoghooghNoSpace);
+                this.columnShobehHoghoogh = new global::System.Data.DataColumn("ShobehHoghoogh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShobehHoghoogh);
+                this.columnShobehCodeHoghoogh = new global::System.Data.DataColumn("ShobehCodeHoghoogh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShobehCodeHoghoogh);
+                this.columnShobehKosor = new global::System.Data.DataColumn("ShobehKosor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShobehKosor);
+                this.columnShobehKosorCode = new global::System.Data.DataColumn("ShobehKosorCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnShobehKosorCode);
+                this.columnTabagheBandi = new global::System.Data.DataColumn("TabagheBandi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabagheBandi);
+                this.columnTabagheBandiDescription = new global::System.Data.DataColumn("TabagheBandiDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabagheBandiDescription);
+                this.columnTabagheBandiID = new global::System.Data.DataColumn("TabagheBandiID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTabagheBandiID);
+                this.columnAssign = new global::System.Data.DataColumn("Assign", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssign);
+                this.columnAssignPercent = new global::System.Data.DataColumn("AssignPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAssignPercent);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ViwNationalOrgansRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ViwNationalOrgansRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ViwNationalOrgansRowChanged != null)) {
+                    this.ViwNationalOrgansRowChanged(this, new ViwNationalOrgansRowChangeEvent(((ViwNationalOrgansRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ViwNationalOrgansRowChanging != null)) {
+                    this.ViwNationalOrgansRowChanging(this, new ViwNationalOrgansRowChangeEvent(((ViwNationalOrgansRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ViwNationalOrgansRowDeleted != null)) {
+                    this.ViwNationalOrgansRowDeleted(this, new ViwNationalOrgansRowChangeEvent(((ViwNationalOrgansRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ViwNationalOrgansRowDeleting != null)) {
+                    this.ViwNationalOrgansRowDeleting(this, new ViwNationalOrgansRowChangeEvent(((ViwNationalOrgansRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwDaryaftMahianehAshkhasRow : global::System.Data.DataRow {
+        
+            private ViwDaryaftMahianehAshkhasDataTable tableViwDaryaftMahianehAshkhas;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftMahianehAshkhasRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwDaryaftMahianehAshkhas = ((ViwDaryaftMahianehAshkhasDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DaryaftMahianehRow : global::System.Data.DataRow {
+        
+            private DaryaftMahianehDataTable tableDaryaftMahianeh;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal DaryaftMahianehRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDaryaftMahianeh = ((DaryaftMahianehDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwNationalOrgansRow : global::System.Data.DataRow {
+        
+            private ViwNationalOrgansDataTable tableViwNationalOrgans;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwNationalOrgansRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwNationalOrgans = ((ViwNationalOrgansDataTable)(this.Table));
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Code {
+                get {
+                    try {
+                        return ((string)(this[this.tableViwNationalOrgans.CodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Code\' in table \'ViwNationalOrgans\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableViwNationalOrgans.CodeColumn] = value;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string Title {
+                get {
+                    try {
+                        return ((string)(this[this.tableViwNationalOrgans.TitleColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Title\' in table \'ViwNationalOrgans\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableViwNationalOrgans.TitleColumn] = value;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string TitleNoSpace {
+                get {
+                    try {
+                        return ((string)(this[this.tableViwNationalOrgans.TitleNoSpaceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TitleNoSpace\' in table \'ViwNationalOrgans\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableViwNationalOrgans.TitleNoSpaceColumn] = value;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public bool IsTitleNoSpaceNull() {
+                return this.IsNull(this.tableViwNationalOrgans.TitleNoSpaceColumn);
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwDaryaftMahianehAshkhasRowChangeEvent : global::System.EventArgs {
+        
+            private ViwDaryaftMahianehAshkhasRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftMahianehAshkhasRowChangeEvent(ViwDaryaftMahianehAshkhasRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftMahianehAshkhasRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class DaryaftMahianehRowChangeEvent : global::System.EventArgs {
+        
+            private DaryaftMahianehRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public DaryaftMahianehRowChangeEvent(DaryaftMahianehRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public DaryaftMahianehRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwNationalOrgansRowChangeEvent : global::System.EventArgs {
+        
+            private ViwNationalOrgansRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwNationalOrgansRowChangeEvent(ViwNationalOrgansRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwNationalOrgansRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 

@@ -9,6 +9,168 @@ namespace DBAccess {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class ViwDaryaftOstanDataTable : global::System.Data.TypedTableBase<ViwDaryaftOstanRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnOrderBy;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFogShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayerBaz;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columntotalCount;
+            
+            private global::System.Data.DataColumn columnRasmiCount;
+            
+            private global::System.Data.DataColumn columnPeymaniCount;
+            
+            private global::System.Data.DataColumn columnPardakht;
+            
+            private global::System.Data.DataColumn columnDaryaft;
+            
+            private global::System.Data.DataColumn columnKosor;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayerKesh;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOstanDataTable() {
+                this.TableName = "ViwDaryaftOstan";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftOstanDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwDaryaftOstanDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOstanRowChangeEventHandler ViwDaryaftOstanRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOstanRowChangeEventHandler ViwDaryaftOstanRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOstanRowChangeEventHandler ViwDaryaftOstanRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOstanRowChangeEventHandler ViwDaryaftOstanRowDeleted;
+            
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -313,8 +475,8 @@ namespace DBAccess {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.eu != null)) {
-                    this.eu(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
+                if ((this.ViwDaryaftOstanRowChanged != null)) {
+                    this.ViwDaryaftOstanRowChanged(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
                 }
             }
             
@@ -322,8 +484,8 @@ namespace DBAccess {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.et != null)) {
-                    this.et(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
+                if ((this.ViwDaryaftOstanRowChanging != null)) {
+                    this.ViwDaryaftOstanRowChanging(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
                 }
             }
             
@@ -331,8 +493,8 @@ namespace DBAccess {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ew != null)) {
-                    this.ew(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
+                if ((this.ViwDaryaftOstanRowDeleted != null)) {
+                    this.ViwDaryaftOstanRowDeleted(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
                 }
             }
             
@@ -340,8 +502,8 @@ namespace DBAccess {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ev != null)) {
-                    this.ev(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
+                if ((this.ViwDaryaftOstanRowDeleting != null)) {
+                    this.ViwDaryaftOstanRowDeleting(this, new ViwDaryaftOstanRowChangeEvent(((ViwDaryaftOstanRow)(e.Row)), e.Action));
                 }
             }
             
@@ -414,6 +576,56 @@ namespace DBAccess {
                 return type;
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwDaryaftOstanRow : global::System.Data.DataRow {
+        
+            private ViwDaryaftOstanDataTable tableViwDaryaftOstan;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftOstanRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwDaryaftOstan = ((ViwDaryaftOstanDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwDaryaftOstanRowChangeEvent : global::System.EventArgs {
+        
+            private ViwDaryaftOstanRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOstanRowChangeEvent(ViwDaryaftOstanRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOstanRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 

@@ -6,12 +6,6 @@ namespace DBAccess {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsReports")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsReports : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -19,6 +13,513 @@ namespace DBAccess {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ViwDaryaftOrganDataTable : global::System.Data.TypedTableBase<ViwDaryaftOrganRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnOrderBy;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFogShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayerBaz;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayerKesh;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columntotalCount;
+            
+            private global::System.Data.DataColumn columnRasmiCount;
+            
+            private global::System.Data.DataColumn columnPeymaniCount;
+            
+            private global::System.Data.DataColumn columnDaryaft;
+            
+            private global::System.Data.DataColumn columnKosor;
+            
+            private global::System.Data.DataColumn columnPardakht;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnRadif;
+            
+            private global::System.Data.DataColumn columnDontShowRadif;
+            
+            private global::System.Data.DataColumn columnAttachment;
+            
+            private global::System.Data.DataColumn columnRowType;
+            
+            private global::System.Data.DataColumn columnValueFont;
+            
+            private global::System.Data.DataColumn columnTitleFont;
+            
+            private global::System.Data.DataColumn columnTedadDastghah;
+            
+            private global::System.Data.DataColumn columnMosawab;
+            
+            private global::System.Data.DataColumn columnAmalkard;
+            
+            private global::System.Data.DataColumn columnMah;
+            
+            private global::System.Data.DataColumn columnDarsadKol;
+            
+            private global::System.Data.DataColumn columnMosawabMah;
+            
+            private global::System.Data.DataColumn columnBazDolatKol;
+            
+            private global::System.Data.DataColumn columnSahmDolat;
+            
+            private global::System.Data.DataColumn columnAmalkardBedonDolat;
+            
+            private global::System.Data.DataColumn columnBazSandogh;
+            
+            private global::System.Data.DataColumn columnBazKeshavarzi;
+            
+            private global::System.Data.DataColumn columnBaz;
+            
+            private global::System.Data.DataColumn columnTamin;
+            
+            private global::System.Data.DataColumn columnDarmani;
+            
+            private global::System.Data.DataColumn columnDarsadMah;
+            
+            private global::System.Data.DataColumn columnGrandTotalCount;
+            
+            private global::System.Data.DataColumn columnHoghoogh;
+            
+            private global::System.Data.DataColumn columnMeanHoghoogh;
+            
+            private global::System.Data.DataColumn columnAmalkardMah;
+            
+            private global::System.Data.DataColumn columnMeanAmalkardMah;
+            
+            private global::System.Data.DataColumn columnBazSandogKol;
+            
+            private global::System.Data.DataColumn columnSahmKarmand;
+            
+            private global::System.Data.DataColumn columnAmalkardMahGhabl;
+            
+            private global::System.Data.DataColumn columnDarsadYekMah;
+            
+            private global::System.Data.DataColumn columnDarsadMahGhabl;
+            
+            private global::System.Data.DataColumn columnAmalkardMandeh;
+            
+            private global::System.Data.DataColumn columnDarsadAmalkardMandeh;
+            
+            private global::System.Data.DataColumn columnPrintHeight;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOrganDataTable() : 
+                    this(false) {
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOrganDataTable(bool initExpressions) {
+                this.TableName = "ViwDaryaftOrgan";
+                this.BeginInit();
+                this.InitClass();
+                if ((initExpressions == true)) {
+                    this.InitExpressions();
+                }
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftOrganDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwDaryaftOrganDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn AmalkardColumn {
+                get {
+                    return this.columnAmalkard;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarsadKolColumn {
+                get {
+                    return this.columnDarsadKol;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn MosawabMahColumn {
+                get {
+                    return this.columnMosawabMah;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn BazDolatKolColumn {
+                get {
+                    return this.columnBazDolatKol;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn SahmDolatColumn {
+                get {
+                    return this.columnSahmDolat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn AmalkardBedonDolatColumn {
+                get {
+                    return this.columnAmalkardBedonDolat;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn BazSandoghColumn {
+                get {
+                    return this.columnBazSandogh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn BazKeshavarziColumn {
+                get {
+                    return this.columnBazKeshavarzi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn BazColumn {
+                get {
+                    return this.columnBaz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn TaminColumn {
+                get {
+                    return this.columnTamin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarmaniColumn {
+                get {
+                    return this.columnDarmani;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarsadMahColumn {
+                get {
+                    return this.columnDarsadMah;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn HoghooghColumn {
+                get {
+                    return this.columnHoghoogh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn MeanHoghooghColumn {
+                get {
+                    return this.columnMeanHoghoogh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn MeanAmalkardMahColumn {
+                get {
+                    return this.columnMeanAmalkardMah;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn BazSandogKolColumn {
+                get {
+                    return this.columnBazSandogKol;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn SahmKarmandColumn {
+                get {
+                    return this.columnSahmKarmand;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarsadYekMahColumn {
+                get {
+                    return this.columnDarsadYekMah;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarsadMahGhablColumn {
+                get {
+                    return this.columnDarsadMahGhabl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn AmalkardMandehColumn {
+                get {
+                    return this.columnAmalkardMandeh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn DarsadAmalkardMandehColumn {
+                get {
+                    return this.columnDarsadAmalkardMandeh;
+                }
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOrganRowChangeEventHandler ViwDaryaftOrganRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOrganRowChangeEventHandler ViwDaryaftOrganRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOrganRowChangeEventHandler ViwDaryaftOrganRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwDaryaftOrganRowChangeEventHandler ViwDaryaftOrganRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnTitle = base.Columns["Title"];
+                this.columnCode = base.Columns["Code"];
+                this.columnTitleNoSpace = base.Columns["TitleNoSpace"];
+                this.columnType = base.Columns["Type"];
+                this.columnOrderBy = base.Columns["OrderBy"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnMabna = base.Columns["Mabna"];
+                this.columnSanavati = base.Columns["Sanavati"];
+                this.columnFogShoghl = base.Columns["FogShoghl"];
+                this.columnTafavotTatbig = base.Columns["TafavotTatbig"];
+                this.columnTafavotHamtarazi = base.Columns["TafavotHamtarazi"];
+                this.columnSakhtiMohit = base.Columns["SakhtiMohit"];
+                this.columnFoghBadiAboHava = base.Columns["FoghBadiAboHava"];
+                this.columnFoghTashilat = base.Columns["FoghTashilat"];
+                this.columnFoghMahalKhedmat = base.Columns["FoghMahalKhedmat"];
+                this.columnNobatKari = base.Columns["NobatKari"];
+                this.columnFoghVijeh = base.Columns["FoghVijeh"];
+                this.columnHaghBarjesteghi = base.Columns["HaghBarjesteghi"];
+                this.columnKomakAyeleh = base.Columns["KomakAyeleh"];
+                this.columnKomakOlad = base.Columns["KomakOlad"];
+                this.columnFoghJazb = base.Columns["FoghJazb"];
+                this.columnTafavotHadaghal = base.Columns["TafavotHadaghal"];
+                this.columnFoghTadil = base.Columns["FoghTadil"];
+                this.columnHaghMasoliat = base.Columns["HaghMasoliat"];
+                this.columnFoghMahroom = base.Columns["FoghMahroom"];
+                this.columnFoghMakhsos = base.Columns["FoghMakhsos"];
+                this.columnFoghKharej = base.Columns["FoghKharej"];
+                this.columnHaghMatab = base.Columns["HaghMatab"];
+                this.columnHaghNavarMarzi = base.Columns["HaghNavarMarzi"];
+                this.columnTafavotGhoroh = base.Columns["TafavotGhoroh"];
+                this.columnHaghAshaeh = base.Columns["HaghAshaeh"];
+                this.columnFoghKhas = base.Columns["FoghKhas"];
+                this.columnFoghSarparasti = base.Columns["FoghSarparasti"];
+                this.columnFoghModiriat = base.Columns["FoghModiriat"];
+                this.columnFoghIsarghari = base.Columns["FoghIsarghari"];
+                this.columnBazDolat = base.Columns["BazDolat"];
+                this.columnBimeTaminDolat = base.Columns["BimeTaminDolat"];
+                this.columnBimeDarmaniDolat = base.Columns["BimeDarmaniDolat"];
+                this.columnBazDolatKeshavarzi = base.Columns["BazDolatKeshavarzi"];
+                this.columnSayerPardakhti = base.Columns["SayerPardakhti"];
+                this.columnMaliat = base.Columns["Maliat"];
+                this.columnBazKarmand = base.Columns["BazKarmand"];
+                this.columnBimeTaminKarmand = base.Columns["BimeTaminKarmand"];
+                this.columnBimeDarmaniKarmand = base.Columns["BimeDarmaniKarmand"];
+                this.columnBazKarmandKeshavarzi = base.Columns["BazKarmandKeshavarzi"];
+                this.columnMahAvvalVaSayerBaz = base.Columns["MahAvvalVaSayerBaz"];
+                this.columnMahAvvalVaSayerKesh = base.Columns["MahAvvalVaSayerKesh"];
+                this.columnSayerKosor = base.Columns["SayerKosor"];
+                this.columntotalCount = base.Columns["totalCount"];
+                this.columnRasmiCount = base.Columns["RasmiCount"];
+                this.columnPeymaniCount = base.Columns["PeymaniCount"];
+                this.columnDaryaft = base.Columns["Daryaft"];
+                this.columnKosor = base.Columns["Kosor"];
+                this.columnPardakht = base.Columns["Pardakht"];
+                this.columnOstanID = base.Columns["OstanID"];
+                this.columnSelected = base.Columns["Selected"];
+                this.columnRadif = base.Columns["Radif"];
+                this.columnDontShowRadif = base.Columns["DontShowRadif"];
+                this.columnAttachment = base.Columns["Attachment"];
+                this.columnRowType = base.Columns["RowType"];
+                this.columnValueFont = base.Columns["ValueFont"];
+                this.columnTitleFont = base.Columns["TitleFont"];
+                this.columnTedadDastghah = base.Columns["TedadDastghah"];
+                this.columnMosawab = base.Columns["Mosawab"];
+                this.columnAmalkard = base.Columns["Amalkard"];
+                this.columnMah = base.Columns["Mah"];
+                this.columnDarsadKol = base.Columns["DarsadKol"];
+                this.columnMosawabMah = base.Columns["MosawabMah"];
+                this.columnBazDolatKol = base.Columns["BazDolatKol"];
+                this.columnSahmDolat = base.Columns["SahmDolat"];
+                this.columnAmalkardBedonDolat = base.Columns["AmalkardBedonDolat"];
+                this.columnBazSandogh = base.Columns["BazSandogh"];
+                this.columnBazKeshavarzi = base.Columns["BazKeshavarzi"];
+                this.columnBaz = base.Columns["Baz"];
+                this.columnTamin = base.Columns["Tamin"];
+                this.columnDarmani = base.Columns["Darmani"];
+                this.columnDarsadMah = base.Columns["DarsadMah"];
+                this.columnGrandTotalCount = base.Columns["GrandTotalCount"];
+                this.columnHoghoogh = base.Columns["Hoghoogh"];
+                this.columnMeanHoghoogh = base.Columns["MeanHoghoogh"];
+                this.columnAmalkardMah = base.Columns["AmalkardMah"];
+                this.columnMeanAmalkardMah = base.Columns["MeanAmalkardMah"];
+                this.columnBazSandogKol = base.Columns["BazSandogKol"];
+                this.columnSahmKarmand = base.Columns["SahmKarmand"];
+                this.columnAmalkardMahGhabl = base.Columns["AmalkardMahGhabl"];
+                this.columnDarsadYekMah = base.Columns["DarsadYekMah"];
+                this.columnDarsadMahGhabl = base.Columns["DarsadMahGhabl"];
+                this.columnAmalkardMandeh = base.Columns["AmalkardMandeh"];
+                this.columnDarsadAmalkardMandeh = base.Columns["DarsadAmalkardMandeh"];
+                this.columnPrintHeight = base.Columns["PrintHeight"];
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -408,6 +909,56 @@ namespace DBAccess {
                 return type;
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwDaryaftOrganRow : global::System.Data.DataRow {
+        
+            private ViwDaryaftOrganDataTable tableViwDaryaftOrgan;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwDaryaftOrganRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwDaryaftOrgan = ((ViwDaryaftOrganDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwDaryaftOrganRowChangeEvent : global::System.EventArgs {
+        
+            private ViwDaryaftOrganRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOrganRowChangeEvent(ViwDaryaftOrganRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwDaryaftOrganRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 

@@ -6,12 +6,6 @@ namespace DBAccess {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("dsReports")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsReports : global::System.Data.DataSet {
         
         /// <summary>
@@ -20,6 +14,324 @@ namespace DBAccess {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DaryaftMahianehJadidDataTable : global::System.Data.TypedTableBase<DaryaftMahianehJadidRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnOrganID;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            private global::System.Data.DataColumn columnFlags;
+            
+            private global::System.Data.DataColumn columnCodeMelli;
+            
+            private global::System.Data.DataColumn columnCodePersonel;
+            
+            private global::System.Data.DataColumn columnTavallod;
+            
+            private global::System.Data.DataColumn columnSanavat;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnFamily;
+            
+            private global::System.Data.DataColumn columnJensiat;
+            
+            private global::System.Data.DataColumn columnTahol;
+            
+            private global::System.Data.DataColumn columnOlad;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdam;
+            
+            private global::System.Data.DataColumn columnMadrak;
+            
+            private global::System.Data.DataColumn columnSandogh;
+            
+            private global::System.Data.DataColumn columnBimeh;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnDaryaftID;
+            
+            private global::System.Data.DataColumn columnAshkasID;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFogShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnDaryaftDescription;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateDate;
+            
+            private global::System.Data.DataColumn columnShomarehHesab;
+            
+            private global::System.Data.DataColumn columnShobehID;
+            
+            private global::System.Data.DataColumn columnNameNoSpace;
+            
+            private global::System.Data.DataColumn columnFamilyNoSpace;
+            
+            private global::System.Data.DataColumn columnJensiatName;
+            
+            private global::System.Data.DataColumn columnTaholName;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdamName;
+            
+            private global::System.Data.DataColumn columnMadrakName;
+            
+            private global::System.Data.DataColumn columnSandoghName;
+            
+            private global::System.Data.DataColumn columnBimehName;
+            
+            private global::System.Data.DataColumn columnShobehCode;
+            
+            private global::System.Data.DataColumn columnShobehTitle;
+            
+            private global::System.Data.DataColumn columnShobehTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnBankID;
+            
+            private global::System.Data.DataColumn columnEnteghalBankID;
+            
+            private global::System.Data.DataColumn columnBankTitle;
+            
+            private global::System.Data.DataColumn columnBankTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayer;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columnSum;
+            
+            private global::System.Data.DataColumn columnSaleTavallod;
+            
+            private global::System.Data.DataColumn columnSanavatKhedmat;
+            
+            private global::System.Data.DataColumn columnTotal;
+            
+            private global::System.Data.DataColumn columnDaryaft;
+            
+            private global::System.Data.DataColumn columnDaryaftFlags;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateUserID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public DaryaftMahianehJadidDataTable() {
+                this.TableName = "DaryaftMahianehJadid";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal DaryaftMahianehJadidDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected DaryaftMahianehJadidDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehJadidRowChangeEventHandler DaryaftMahianehJadidRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehJadidRowChangeEventHandler DaryaftMahianehJadidRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehJadidRowChangeEventHandler DaryaftMahianehJadidRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event DaryaftMahianehJadidRowChangeEventHandler DaryaftMahianehJadidRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnOrganID = base.Columns["OrganID"];
+                this.columnOstanID = base.Columns["OstanID"];
+                this.columnFlags = base.Columns["Flags"];
+                this.columnCodeMelli = base.Columns["CodeMelli"];
+                this.columnCodePersonel = base.Columns["CodePersonel"];
+                this.columnTavallod = base.Columns["Tavallod"];
+                this.columnSanavat = base.Columns["Sanavat"];
+                this.columnName = base.Columns["Name"];
+                this.columnFamily = base.Columns["Family"];
+                this.columnJensiat = base.Columns["Jensiat"];
+                this.columnTahol = base.Columns["Tahol"];
+                this.columnOlad = base.Columns["Olad"];
+                this.columnNoeEstekhdam = base.Columns["NoeEstekhdam"];
+                this.columnMadrak = base.Columns["Madrak"];
+                this.columnSandogh = base.Columns["Sandogh"];
+                this.columnBimeh = base.Columns["Bimeh"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnDaryaftID = base.Columns["DaryaftID"];
+                this.columnAshkasID = base.Columns["AshkasID"];
+                this.columnMabna = base.Columns["Mabna"];
+                this.columnSanavati = base.Columns["Sanavati"];
+                this.columnFogShoghl = base.Columns["FogShoghl"];
+                this.columnTafavotTatbig = base.Columns["TafavotTatbig"];
+                this.columnTafavotHamtarazi = base.Columns["TafavotHamtarazi"];
+                this.columnSakhtiMohit = base.Columns["SakhtiMohit"];
+                this.columnNobatKari = base.Columns["NobatKari"];
+                this.columnKomakAyeleh = base.Columns["KomakAyeleh"];
+                this.columnKomakOlad = base.Columns["KomakOlad"];
+                this.columnFoghJazb = base.Columns["FoghJazb"];
+                this.columnTafavotHadaghal = base.Columns["TafavotHadaghal"];
+                this.columnFoghTadil = base.Columns["FoghTadil"];
+                this.columnFoghMakhsos = base.Columns["FoghMakhsos"];
+                this.columnBazDolat = base.Columns["BazDolat"];
+                this.columnBimeTaminDolat = base.Columns["BimeTaminDolat"];
+                this.columnBimeDarmaniDolat = base.Columns["BimeDarmaniDolat"];
+                this.columnBazDolatKeshavarzi = base.Columns["BazDolatKeshavarzi"];
+                this.columnDaryaftDescription = base.Columns["DaryaftDescription"];
+                this.columnDaryaftUpdateDate = base.Columns["DaryaftUpdateDate"];
+                this.columnShomarehHesab = base.Columns["ShomarehHesab"];
+                this.columnShobehID = base.Columns["ShobehID"];
+                this.columnNameNoSpace = base.Columns["NameNoSpace"];
+                this.columnFamilyNoSpace = base.Columns["FamilyNoSpace"];
+                this.columnJensiatName = base.Columns["JensiatName"];
+                this.columnTaholName = base.Columns["TaholName"];
+                this.columnNoeEstekhdamName = base.Columns["NoeEstekhdamName"];
+                this.columnMadrakName = base.Columns["MadrakName"];
+                this.columnSandoghName = base.Columns["SandoghName"];
+                this.columnBimehName = base.Columns["BimehName"];
+                this.columnShobehCode = base.Columns["ShobehCode"];
+                this.columnShobehTitle = base.Columns["ShobehTitle"];
+                this.columnShobehTitleNoSpace = base.Columns["ShobehTitleNoSpace"];
+                this.columnBankID = base.Columns["BankID"];
+                this.columnEnteghalBankID = base.Columns["EnteghalBankID"];
+                this.columnBankTitle = base.Columns["BankTitle"];
+                this.columnBankTitleNoSpace = base.Columns["BankTitleNoSpace"];
+                this.columnFoghBadiAboHava = base.Columns["FoghBadiAboHava"];
+                this.columnFoghTashilat = base.Columns["FoghTashilat"];
+                this.columnFoghMahalKhedmat = base.Columns["FoghMahalKhedmat"];
+                this.columnFoghVijeh = base.Columns["FoghVijeh"];
+                this.columnHaghBarjesteghi = base.Columns["HaghBarjesteghi"];
+                this.columnHaghMasoliat = base.Columns["HaghMasoliat"];
+                this.columnFoghMahroom = base.Columns["FoghMahroom"];
+                this.columnFoghKharej = base.Columns["FoghKharej"];
+                this.columnHaghMatab = base.Columns["HaghMatab"];
+                this.columnHaghNavarMarzi = base.Columns["HaghNavarMarzi"];
+                this.columnTafavotGhoroh = base.Columns["TafavotGhoroh"];
+                this.columnHaghAshaeh = base.Columns["HaghAshaeh"];
+                this.columnFoghKhas = base.Columns["FoghKhas"];
+                this.columnFoghSarparasti = base.Columns["FoghSarparasti"];
+                this.columnFoghModiriat = base.Columns["FoghModiriat"];
+                this.columnFoghIsarghari = base.Columns["FoghIsarghari"];
+                this.columnSayerPardakhti = base.Columns["SayerPardakhti"];
+                this.columnMaliat = base.Columns["Maliat"];
+                this.columnBazKarmand = base.Columns["BazKarmand"];
+                this.columnBimeTaminKarmand = base.Columns["BimeTaminKarmand"];
+                this.columnBimeDarmaniKarmand = base.Columns["BimeDarmaniKarmand"];
+                this.columnBazKarmandKeshavarzi = base.Columns["BazKarmandKeshavarzi"];
+                this.columnMahAvvalVaSayer = base.Columns["MahAvvalVaSayer"];
+                this.columnSayerKosor = base.Columns["SayerKosor"];
+                this.columnSum = base.Columns["Sum"];
+                this.columnSaleTavallod = base.Columns["SaleTavallod"];
+                this.columnSanavatKhedmat = base.Columns["SanavatKhedmat"];
+                this.columnTotal = base.Columns["Total"];
+                this.columnDaryaft = base.Columns["Daryaft"];
+                this.columnDaryaftFlags = base.Columns["DaryaftFlags"];
+                this.columnDaryaftUpdateUserID = base.Columns["DaryaftUpdateUserID"];
+            }
+            
             
             /// <summary>
             /// Creates every column object, stores it in its field and adds it to the table, then
@@ -566,6 +878,56 @@ namespace DBAccess {
                 return type;
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class DaryaftMahianehJadidRow : global::System.Data.DataRow {
+        
+            private DaryaftMahianehJadidDataTable tableDaryaftMahianehJadid;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal DaryaftMahianehJadidRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDaryaftMahianehJadid = ((DaryaftMahianehJadidDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class DaryaftMahianehJadidRowChangeEvent : global::System.EventArgs {
+        
+            private DaryaftMahianehJadidRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public DaryaftMahianehJadidRowChangeEvent(DaryaftMahianehJadidRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public DaryaftMahianehJadidRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 

@@ -13,12 +13,675 @@ namespace DBAccess {
     [global::System.Xml.Serialization.XmlRootAttribute("dsReports")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class dsReports : global::System.Data.DataSet {
+        
+        private DaryaftMahianehJadidDataTable tableDaryaftMahianehJadid;
+        
+        private ViwAshkhasTekrariDataTable tableViwAshkhasTekrari;
+        
+        private ViwDaryaftOstanDataTable tableViwDaryaftOstan;
+        
+        private ViwDaryaftOrganDataTable tableViwDaryaftOrgan;
+        
+        private ViwAshkhasTekrariHessabDataTable tableViwAshkhasTekrariHessab;
+        
+        private ViwJameMahianehDastghahDataTable tableViwJameMahianehDastghah;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public dsReports() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+            this.InitExpressions();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected dsReports(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.ExcludeSchema)) {
+                    this.InitExpressions();
+                }
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["DaryaftMahianehJadid"] != null)) {
+                    base.Tables.Add(new DaryaftMahianehJadidDataTable(ds.Tables["DaryaftMahianehJadid"]));
+                }
+                if ((ds.Tables["ViwAshkhasTekrari"] != null)) {
+                    base.Tables.Add(new ViwAshkhasTekrariDataTable(ds.Tables["ViwAshkhasTekrari"]));
+                }
+                if ((ds.Tables["ViwDaryaftOstan"] != null)) {
+                    base.Tables.Add(new ViwDaryaftOstanDataTable(ds.Tables["ViwDaryaftOstan"]));
+                }
+                if ((ds.Tables["ViwDaryaftOrgan"] != null)) {
+                    base.Tables.Add(new ViwDaryaftOrganDataTable(ds.Tables["ViwDaryaftOrgan"]));
+                }
+                if ((ds.Tables["ViwAshkhasTekrariHessab"] != null)) {
+                    base.Tables.Add(new ViwAshkhasTekrariHessabDataTable(ds.Tables["ViwAshkhasTekrariHessab"]));
+                }
+                if ((ds.Tables["ViwJameMahianehDastghah"] != null)) {
+                    base.Tables.Add(new ViwJameMahianehDastghahDataTable(ds.Tables["ViwJameMahianehDastghah"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DaryaftMahianehJadidDataTable DaryaftMahianehJadid {
+            get {
+                return this.tableDaryaftMahianehJadid;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwAshkhasTekrariDataTable ViwAshkhasTekrari {
+            get {
+                return this.tableViwAshkhasTekrari;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwDaryaftOstanDataTable ViwDaryaftOstan {
+            get {
+                return this.tableViwDaryaftOstan;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwDaryaftOrganDataTable ViwDaryaftOrgan {
+            get {
+                return this.tableViwDaryaftOrgan;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwAshkhasTekrariHessabDataTable ViwAshkhasTekrariHessab {
+            get {
+                return this.tableViwAshkhasTekrariHessab;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ViwJameMahianehDastghahDataTable ViwJameMahianehDastghah {
+            get {
+                return this.tableViwJameMahianehDastghah;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal void InitVars(bool initTable) {
+            this.tableDaryaftMahianehJadid = ((DaryaftMahianehJadidDataTable)(base.Tables["DaryaftMahianehJadid"]));
+            this.tableViwAshkhasTekrari = ((ViwAshkhasTekrariDataTable)(base.Tables["ViwAshkhasTekrari"]));
+            this.tableViwDaryaftOstan = ((ViwDaryaftOstanDataTable)(base.Tables["ViwDaryaftOstan"]));
+            this.tableViwDaryaftOrgan = ((ViwDaryaftOrganDataTable)(base.Tables["ViwDaryaftOrgan"]));
+            this.tableViwAshkhasTekrariHessab = ((ViwAshkhasTekrariHessabDataTable)(base.Tables["ViwAshkhasTekrariHessab"]));
+            this.tableViwJameMahianehDastghah = ((ViwJameMahianehDastghahDataTable)(base.Tables["ViwJameMahianehDastghah"]));
+            if ((initTable == true)) {
+                if ((this.tableDaryaftMahianehJadid != null)) {
+                    this.tableDaryaftMahianehJadid.InitVars();
+                }
+                if ((this.tableViwAshkhasTekrari != null)) {
+                    this.tableViwAshkhasTekrari.InitVars();
+                }
+                if ((this.tableViwDaryaftOstan != null)) {
+                    this.tableViwDaryaftOstan.InitVars();
+                }
+                if ((this.tableViwDaryaftOrgan != null)) {
+                    this.tableViwDaryaftOrgan.InitVars();
+                }
+                if ((this.tableViwAshkhasTekrariHessab != null)) {
+                    this.tableViwAshkhasTekrariHessab.InitVars();
+                }
+                if ((this.tableViwJameMahianehDastghah != null)) {
+                    this.tableViwJameMahianehDastghah.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "dsReports";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/dsReports.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableDaryaftMahianehJadid = new DaryaftMahianehJadidDataTable();
+            base.Tables.Add(this.tableDaryaftMahianehJadid);
+            this.tableViwAshkhasTekrari = new ViwAshkhasTekrariDataTable();
+            base.Tables.Add(this.tableViwAshkhasTekrari);
+            this.tableViwDaryaftOstan = new ViwDaryaftOstanDataTable();
+            base.Tables.Add(this.tableViwDaryaftOstan);
+            this.tableViwDaryaftOrgan = new ViwDaryaftOrganDataTable(false);
+            base.Tables.Add(this.tableViwDaryaftOrgan);
+            this.tableViwAshkhasTekrariHessab = new ViwAshkhasTekrariHessabDataTable();
+            base.Tables.Add(this.tableViwAshkhasTekrariHessab);
+            this.tableViwJameMahianehDastghah = new ViwJameMahianehDastghahDataTable();
+            base.Tables.Add(this.tableViwJameMahianehDastghah);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsReports ds = new dsReports();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitExpressions() {
+            this.ViwDaryaftOrgan.AmalkardColumn.Expression = "BazDolat + BazDolatKeshavarzi + BimeDarmaniDolat + HaghMatab + BimeTaminDolat + Fo" +
+                "ghBadiAboHava + FoghIsarghari + FoghJazb + FoghKharej + FoghKhas + FoghMahalKhe" +
+                "dmat + FoghMahroom + FoghMakhsos + FoghModiriat + FoghSarparasti + FogShoghl + " +
+                "FoghTadil + FoghTashilat + FoghVijeh + HaghAshaeh + HaghBarjesteghi + HaghMasoli" +
+                "at + HaghNavarMarzi + KomakAyeleh + KomakOlad + Mabna + NobatKari + SakhtiMohit" +
+                " + Sanavati + SayerPardakhti + TafavotGhoroh + TafavotHadaghal + TafavotHamtara" +
+                "zi + TafavotTatbig";
+            this.ViwDaryaftOrgan.DarsadKolColumn.Expression = "100*iif(Mosawab<>0,(Amalkard/Mosawab),0)";
+            this.ViwDaryaftOrgan.MosawabMahColumn.Expression = "(Mah*Mosawab)/12";
+            this.ViwDaryaftOrgan.BazDolatKolColumn.Expression = "BazDolat+BazDolatKeshavarzi";
+            this.ViwDaryaftOrgan.SahmDolatColumn.Expression = "BazDolatKol+BimeDarmaniDolat+BimeTaminDolat+HaghMatab";
+            this.ViwDaryaftOrgan.AmalkardBedonDolatColumn.Expression = "Amalkard-SahmDolat";
+            this.ViwDaryaftOrgan.BazSandoghColumn.Expression = "BazDolat+BazKarmand";
+            this.ViwDaryaftOrgan.BazKeshavarziColumn.Expression = "BazDolatKeshavarzi+BazKarmandKeshavarzi";
+            this.ViwDaryaftOrgan.BazColumn.Expression = "BazSandogh+BazKeshavarzi+MahAvvalVaSayerBaz";
+            this.ViwDaryaftOrgan.TaminColumn.Expression = "BimeTaminDolat+BimeTaminKarmand";
+            this.ViwDaryaftOrgan.DarmaniColumn.Expression = "BimeDarmaniDolat+BimeDarmaniKarmand+HaghMatab";
+            this.ViwDaryaftOrgan.DarsadMahColumn.Expression = "100*iif(MosawabMah<>0,(Amalkard/MosawabMah),0)";
+            this.ViwDaryaftOrgan.HoghooghColumn.Expression = "FoghBadiAboHava + FoghIsarghari + FoghJazb + FoghKharej + FoghKhas + FoghMahalKhe" +
+                "dmat + FoghMahroom + FoghMakhsos + FoghModiriat + FoghSarparasti + FogShoghl + " +
+                "FoghTadil + FoghTashilat + FoghVijeh + HaghAshaeh + HaghBarjesteghi + HaghMasoli" +
+                "at + HaghNavarMarzi + KomakAyeleh + KomakOlad + Mabna + NobatKari + SakhtiMohit" +
+                " + Sanavati + SayerPardakhti + TafavotGhoroh + TafavotHadaghal + TafavotHamtara" +
+                "zi + TafavotTatbig";
+            this.ViwDaryaftOrgan.MeanHoghooghColumn.Expression = "iif(GrandTotalCount<>0,Hoghoogh/GrandTotalCount,0)";
+            this.ViwDaryaftOrgan.MeanAmalkardMahColumn.Expression = "iif(Mah>0, Amalkard/Mah, 0)";
+            this.ViwDaryaftOrgan.BazSandogKolColumn.Expression = "BazDolat+BazKarmand+MahAvvalVaSayerBaz";
+            this.ViwDaryaftOrgan.SahmKarmandColumn.Expression = "Maliat+BazKarmand+BazKarmandKeshavarzi+BimeDarmaniKarmand+BimeTaminKarmand+Say" +
+                "erKosor";
+            this.ViwDaryaftOrgan.DarsadYekMahColumn.Expression = "100*iif(Mosawab<>0,(AmalkardMah/(Mosawab/12)),0)";
+            this.ViwDaryaftOrgan.DarsadMahGhablColumn.Expression = "100*iif(Mosawab<>0 AND MAH>1,(AmalkardMahGhabl/((Mah-1)*Mosawab/12)),0)";
+            this.ViwDaryaftOrgan.AmalkardMandehColumn.Expression = "Mosawab-Amalkard";
+            this.ViwDaryaftOrgan.DarsadAmalkardMandehColumn.Expression = "100*iif(Mosawab<>0,(AmalkardMandeh/Mosawab),0)";
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void DaryaftMahianehJadidRowChangeEventHandler(object sender, DaryaftMahianehJadidRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwAshkhasTekrariRowChangeEventHandler(object sender, ViwAshkhasTekrariRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwTedadPersonelRowChangeEventHandler(object sender, ViwTedadPersonelRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwDaryaftOstanRowChangeEventHandler(object sender, ViwDaryaftOstanRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwDaryaftOrganRowChangeEventHandler(object sender, ViwDaryaftOrganRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwAshkhasTekrariHessabRowChangeEventHandler(object sender, ViwAshkhasTekrariHessabRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void ViwJameMahianehDastghahRowChangeEventHandler(object sender, ViwJameMahianehDastghahRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ViwAshkhasTekrariDataTable : global::System.Data.TypedTableBase<ViwAshkhasTekrariRow> {
+            
+            private global::System.Data.DataColumn columnSelected;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnOrganID;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            private global::System.Data.DataColumn columnFlags;
+            
+            private global::System.Data.DataColumn columnCodeMelli;
+            
+            private global::System.Data.DataColumn columnCodePersonel;
+            
+            private global::System.Data.DataColumn columnTavallod;
+            
+            private global::System.Data.DataColumn columnSanavat;
+            
+            private global::System.Data.DataColumn columnName;
+            
+            private global::System.Data.DataColumn columnNameNoSpace;
+            
+            private global::System.Data.DataColumn columnFamily;
+            
+            private global::System.Data.DataColumn columnFamilyNoSpace;
+            
+            private global::System.Data.DataColumn columnJensiat;
+            
+            private global::System.Data.DataColumn columnTahol;
+            
+            private global::System.Data.DataColumn columnOlad;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdam;
+            
+            private global::System.Data.DataColumn columnMadrak;
+            
+            private global::System.Data.DataColumn columnSandogh;
+            
+            private global::System.Data.DataColumn columnBimeh;
+            
+            private global::System.Data.DataColumn columnShomarehHesab;
+            
+            private global::System.Data.DataColumn columnShobehID;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnOrganTitle;
+            
+            private global::System.Data.DataColumn columnOstanTitle;
+            
+            private global::System.Data.DataColumn columnDaryaftID;
+            
+            private global::System.Data.DataColumn columnAshkasID;
+            
+            private global::System.Data.DataColumn columnDaryaftFlags;
+            
+            private global::System.Data.DataColumn columnDaryaftDescription;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateDate;
+            
+            private global::System.Data.DataColumn columnDaryaftUpdateUserID;
+            
+            private global::System.Data.DataColumn columnShobehTitle;
+            
+            private global::System.Data.DataColumn columnBankTitle;
+            
+            private global::System.Data.DataColumn columnShobehCode;
+            
+            private global::System.Data.DataColumn columnJensiatName;
+            
+            private global::System.Data.DataColumn columnTaholName;
+            
+            private global::System.Data.DataColumn columnNoeEstekhdamName;
+            
+            private global::System.Data.DataColumn columnMadrakName;
+            
+            private global::System.Data.DataColumn columnSandoghName;
+            
+            private global::System.Data.DataColumn columnBimehName;
+            
+            private global::System.Data.DataColumn columnShobehTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnBankID;
+            
+            private global::System.Data.DataColumn columnEnteghalBankID;
+            
+            private global::System.Data.DataColumn columnBankTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnSaleTavallod;
+            
+            private global::System.Data.DataColumn columnSanavatKhedmat;
+            
+            private global::System.Data.DataColumn columnSalMahAkhar;
+            
+            private global::System.Data.DataColumn columnTaeedSabtAhval;
+            
+            private global::System.Data.DataColumn columnShomarehFile;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFogShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayer;
+            
+            private global::System.Data.DataColumn columnDaryaft;
+            
+            private global::System.Data.DataColumn columnKosor;
+            
+            private global::System.Data.DataColumn columnPardakht;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columnOrganCode;
+            
+            private global::System.Data.DataColumn columnDMOstanID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwAshkhasTekrariDataTable() {
+                this.TableName = "ViwAshkhasTekrari";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwAshkhasTekrariDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwAshkhasTekrariDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwAshkhasTekrariRowChangeEventHandler ViwAshkhasTekrariRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwAshkhasTekrariRowChangeEventHandler ViwAshkhasTekrariRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwAshkhasTekrariRowChangeEventHandler ViwAshkhasTekrariRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwAshkhasTekrariRowChangeEventHandler ViwAshkhasTekrariRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnSelected = base.Columns["Selected"];
+                this.columnID = base.Columns["ID"];
+                this.columnOrganID = base.Columns["OrganID"];
+                this.columnOstanID = base.Columns["OstanID"];
+                this.columnFlags = base.Columns["Flags"];
+                this.columnCodeMelli = base.Columns["CodeMelli"];
+                this.columnCodePersonel = base.Columns["CodePersonel"];
+                this.columnTavallod = base.Columns["Tavallod"];
+                this.columnSanavat = base.Columns["Sanavat"];
+                this.columnName = base.Columns["Name"];
+                this.columnNameNoSpace = base.Columns["NameNoSpace"];
+                this.columnFamily = base.Columns["Family"];
+                this.columnFamilyNoSpace = base.Columns["FamilyNoSpace"];
+                this.columnJensiat = base.Columns["Jensiat"];
+                this.columnTahol = base.Columns["Tahol"];
+                this.columnOlad = base.Columns["Olad"];
+                this.columnNoeEstekhdam = base.Columns["NoeEstekhdam"];
+                this.columnMadrak = base.Columns["Madrak"];
+                this.columnSandogh = base.Columns["Sandogh"];
+                this.columnBimeh = base.Columns["Bimeh"];
+                this.columnShomarehHesab = base.Columns["ShomarehHesab"];
+                this.columnShobehID = base.Columns["ShobehID"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnOrganTitle = base.Columns["OrganTitle"];
+                this.columnOstanTitle = base.Columns["OstanTitle"];
+                this.columnDaryaftID = base.Columns["DaryaftID"];
+                this.columnAshkasID = base.Columns["AshkasID"];
+                this.columnDaryaftFlags = base.Columns["DaryaftFlags"];
+                this.columnDaryaftDescription = base.Columns["DaryaftDescription"];
+                this.columnDaryaftUpdateDate = base.Columns["DaryaftUpdateDate"];
+                this.columnDaryaftUpdateUserID = base.Columns["DaryaftUpdateUserID"];
+                this.columnShobehTitle = base.Columns["ShobehTitle"];
+                this.columnBankTitle = base.Columns["BankTitle"];
+                this.columnShobehCode = base.Columns["ShobehCode"];
+                this.columnJensiatName = base.Columns["JensiatName"];
+                this.columnTaholName = base.Columns["TaholName"];
+                this.columnNoeEstekhdamName = base.Columns["NoeEstekhdamName"];
+                this.columnMadrakName = base.Columns["MadrakName"];
+                this.columnSandoghName = base.Columns["SandoghName"];
+                this.columnBimehName = base.Columns["BimehName"];
+                this.columnShobehTitleNoSpace = base.Columns["ShobehTitleNoSpace"];
+                this.columnBankID = base.Columns["BankID"];
+                this.columnEnteghalBankID = base.Columns["EnteghalBankID"];
+                this.columnBankTitleNoSpace = base.Columns["BankTitleNoSpace"];
+                this.columnSaleTavallod = base.Columns["SaleTavallod"];
+                this.columnSanavatKhedmat = base.Columns["SanavatKhedmat"];
+                this.columnSalMahAkhar = base.Columns["SalMahAkhar"];
+                this.columnTaeedSabtAhval = base.Columns["TaeedSabtAhval"];
+                this.columnShomarehFile = base.Columns["ShomarehFile"];
+                this.columnMabna = base.Columns["Mabna"];
+                this.columnSanavati = base.Columns["Sanavati"];
+                this.columnFogShoghl = base.Columns["FogShoghl"];
+                this.columnTafavotTatbig = base.Columns["TafavotTatbig"];
+                this.columnTafavotHamtarazi = base.Columns["TafavotHamtarazi"];
+                this.columnSakhtiMohit = base.Columns["SakhtiMohit"];
+                this.columnNobatKari = base.Columns["NobatKari"];
+                this.columnKomakAyeleh = base.Columns["KomakAyeleh"];
+                this.columnKomakOlad = base.Columns["KomakOlad"];
+                this.columnFoghJazb = base.Columns["FoghJazb"];
+                this.columnTafavotHadaghal = base.Columns["TafavotHadaghal"];
+                this.columnFoghTadil = base.Columns["FoghTadil"];
+                this.columnFoghMakhsos = base.Columns["FoghMakhsos"];
+                this.columnBazDolat = base.Columns["BazDolat"];
+                this.columnBimeTaminDolat = base.Columns["BimeTaminDolat"];
+                this.columnBimeDarmaniDolat = base.Columns["BimeDarmaniDolat"];
+                this.columnBazDolatKeshavarzi = base.Columns["BazDolatKeshavarzi"];
+                this.columnFoghBadiAboHava = base.Columns["FoghBadiAboHava"];
+                this.columnFoghTashilat = base.Columns["FoghTashilat"];
+                this.columnFoghMahalKhedmat = base.Columns["FoghMahalKhedmat"];
+                this.columnFoghVijeh = base.Columns["FoghVijeh"];
+                this.columnHaghBarjesteghi = base.Columns["HaghBarjesteghi"];
+                this.columnHaghMasoliat = base.Columns["HaghMasoliat"];
+                this.columnFoghMahroom = base.Columns["FoghMahroom"];
+                this.columnFoghKharej = base.Columns["FoghKharej"];
+                this.columnHaghMatab = base.Columns["HaghMatab"];
+                this.columnHaghNavarMarzi = base.Columns["HaghNavarMarzi"];
+                this.columnTafavotGhoroh = base.Columns["TafavotGhoroh"];
+                this.columnHaghAshaeh = base.Columns["HaghAshaeh"];
+                this.columnFoghKhas = base.Columns["FoghKhas"];
+                this.columnFoghSarparasti = base.Columns["FoghSarparasti"];
+                this.columnFoghModiriat = base.Columns["FoghModiriat"];
+                this.columnFoghIsarghari = base.Columns["FoghIsarghari"];
+                this.columnSayerPardakhti = base.Columns["SayerPardakhti"];
+                this.columnMaliat = base.Columns["Maliat"];
+                this.columnBazKarmand = base.Columns["BazKarmand"];
+                this.columnBimeTaminKarmand = base.Columns["BimeTaminKarmand"];
+                this.columnBimeDarmaniKarmand = base.Columns["BimeDarmaniKarmand"];
+                this.columnBazKarmandKeshavarzi = base.Columns["BazKarmandKeshavarzi"];
+                this.columnMahAvvalVaSayer = base.Columns["MahAvvalVaSayer"];
+                this.columnDaryaft = base.Columns["Daryaft"];
+                this.columnKosor = base.Columns["Kosor"];
+                this.columnPardakht = base.Columns["Pardakht"];
+                this.columnSayerKosor = base.Columns["SayerKosor"];
+                this.columnOrganCode = base.Columns["OrganCode"];
+                this.columnDMOstanID = base.Columns["DMOstanID"];
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -455,7 +1118,557 @@ namespace DBAccess {
                 this.InitClass();
                 this.EndInit();
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnTitleNoSpace = new global::System.Data.DataColumn("TitleNoSpace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitleNoSpace);
+                this.columnOrderBy = new global::System.Data.DataColumn("OrderBy", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderBy);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnNoeEstekhdam = new global::System.Data.DataColumn("NoeEstekhdam", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoeEstekhdam);
+                this.columnTedad = new global::System.Data.DataColumn("Tedad", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTedad);
+                this.columnOstanID = new global::System.Data.DataColumn("OstanID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOstanID);
+            }
         }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class ViwJameMahianehDastghahDataTable : global::System.Data.TypedTableBase<ViwJameMahianehDastghahRow> {
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnTitle;
+            
+            private global::System.Data.DataColumn columnTitleNoSpace;
+            
+            private global::System.Data.DataColumn columnOrderBy;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private global::System.Data.DataColumn columnUpdateUserID;
+            
+            private global::System.Data.DataColumn columnMabna;
+            
+            private global::System.Data.DataColumn columnSanavati;
+            
+            private global::System.Data.DataColumn columnFoghShoghl;
+            
+            private global::System.Data.DataColumn columnTafavotTatbig;
+            
+            private global::System.Data.DataColumn columnTafavotHamtarazi;
+            
+            private global::System.Data.DataColumn columnSakhtiMohit;
+            
+            private global::System.Data.DataColumn columnFoghBadiAboHava;
+            
+            private global::System.Data.DataColumn columnFoghTashilat;
+            
+            private global::System.Data.DataColumn columnFoghMahalKhedmat;
+            
+            private global::System.Data.DataColumn columnNobatKari;
+            
+            private global::System.Data.DataColumn columnFoghVijeh;
+            
+            private global::System.Data.DataColumn columnHaghBarjesteghi;
+            
+            private global::System.Data.DataColumn columnKomakAyeleh;
+            
+            private global::System.Data.DataColumn columnKomakOlad;
+            
+            private global::System.Data.DataColumn columnFoghJazb;
+            
+            private global::System.Data.DataColumn columnTafavotHadaghal;
+            
+            private global::System.Data.DataColumn columnFoghTadil;
+            
+            private global::System.Data.DataColumn columnHaghMasoliat;
+            
+            private global::System.Data.DataColumn columnFoghMahroom;
+            
+            private global::System.Data.DataColumn columnFoghMakhsos;
+            
+            private global::System.Data.DataColumn columnFoghKharej;
+            
+            private global::System.Data.DataColumn columnHaghMatab;
+            
+            private global::System.Data.DataColumn columnHaghNavarMarzi;
+            
+            private global::System.Data.DataColumn columnTafavotGhoroh;
+            
+            private global::System.Data.DataColumn columnHaghAshaeh;
+            
+            private global::System.Data.DataColumn columnFoghKhas;
+            
+            private global::System.Data.DataColumn columnFoghSarparasti;
+            
+            private global::System.Data.DataColumn columnFoghModiriat;
+            
+            private global::System.Data.DataColumn columnFoghIsarghari;
+            
+            private global::System.Data.DataColumn columnBazDolat;
+            
+            private global::System.Data.DataColumn columnBimeTaminDolat;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniDolat;
+            
+            private global::System.Data.DataColumn columnBazDolatKeshavarzi;
+            
+            private global::System.Data.DataColumn columnSayerPardakhti;
+            
+            private global::System.Data.DataColumn columnMaliat;
+            
+            private global::System.Data.DataColumn columnBazKarmand;
+            
+            private global::System.Data.DataColumn columnBimeTaminKarmand;
+            
+            private global::System.Data.DataColumn columnBimeDarmaniKarmand;
+            
+            private global::System.Data.DataColumn columnBazKarmandKeshavarzi;
+            
+            private global::System.Data.DataColumn columnMahAvvalVaSayer;
+            
+            private global::System.Data.DataColumn columnSayerKosor;
+            
+            private global::System.Data.DataColumn columnFlags;
+            
+            private global::System.Data.DataColumn columnOstanID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwJameMahianehDastghahDataTable() {
+                this.TableName = "ViwJameMahianehDastghah";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwJameMahianehDastghahDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected ViwJameMahianehDastghahDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwJameMahianehDastghahRowChangeEventHandler ViwJameMahianehDastghahRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwJameMahianehDastghahRowChangeEventHandler ViwJameMahianehDastghahRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwJameMahianehDastghahRowChangeEventHandler ViwJameMahianehDastghahRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event ViwJameMahianehDastghahRowChangeEventHandler ViwJameMahianehDastghahRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnType = base.Columns["Type"];
+                this.columnCode = base.Columns["Code"];
+                this.columnTitle = base.Columns["Title"];
+                this.columnTitleNoSpace = base.Columns["TitleNoSpace"];
+                this.columnOrderBy = base.Columns["OrderBy"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnUpdateDate = base.Columns["UpdateDate"];
+                this.columnUpdateUserID = base.Columns["UpdateUserID"];
+                this.columnMabna = base.Columns["Mabna"];
+                this.columnSanavati = base.Columns["Sanavati"];
+                this.columnFoghShoghl = base.Columns["FoghShoghl"];
+                this.columnTafavotTatbig = base.Columns["TafavotTatbig"];
+                this.columnTafavotHamtarazi = base.Columns["TafavotHamtarazi"];
+                this.columnSakhtiMohit = base.Columns["SakhtiMohit"];
+                this.columnFoghBadiAboHava = base.Columns["FoghBadiAboHava"];
+                this.columnFoghTashilat = base.Columns["FoghTashilat"];
+                this.columnFoghMahalKhedmat = base.Columns["FoghMahalKhedmat"];
+                this.columnNobatKari = base.Columns["NobatKari"];
+                this.columnFoghVijeh = base.Columns["FoghVijeh"];
+                this.columnHaghBarjesteghi = base.Columns["HaghBarjesteghi"];
+                this.columnKomakAyeleh = base.Columns["KomakAyeleh"];
+                this.columnKomakOlad = base.Columns["KomakOlad"];
+                this.columnFoghJazb = base.Columns["FoghJazb"];
+                this.columnTafavotHadaghal = base.Columns["TafavotHadaghal"];
+                this.columnFoghTadil = base.Columns["FoghTadil"];
+                this.columnHaghMasoliat = base.Columns["HaghMasoliat"];
+                this.columnFoghMahroom = base.Columns["FoghMahroom"];
+                this.columnFoghMakhsos = base.Columns["FoghMakhsos"];
+                this.columnFoghKharej = base.Columns["FoghKharej"];
+                this.columnHaghMatab = base.Columns["HaghMatab"];
+                this.columnHaghNavarMarzi = base.Columns["HaghNavarMarzi"];
+                this.columnTafavotGhoroh = base.Columns["TafavotGhoroh"];
+                this.columnHaghAshaeh = base.Columns["HaghAshaeh"];
+                this.columnFoghKhas = base.Columns["FoghKhas"];
+                this.columnFoghSarparasti = base.Columns["FoghSarparasti"];
+                this.columnFoghModiriat = base.Columns["FoghModiriat"];
+                this.columnFoghIsarghari = base.Columns["FoghIsarghari"];
+                this.columnBazDolat = base.Columns["BazDolat"];
+                this.columnBimeTaminDolat = base.Columns["BimeTaminDolat"];
+                this.columnBimeDarmaniDolat = base.Columns["BimeDarmaniDolat"];
+                this.columnBazDolatKeshavarzi = base.Columns["BazDolatKeshavarzi"];
+                this.columnSayerPardakhti = base.Columns["SayerPardakhti"];
+                this.columnMaliat = base.Columns["Maliat"];
+                this.columnBazKarmand = base.Columns["BazKarmand"];
+                this.columnBimeTaminKarmand = base.Columns["BimeTaminKarmand"];
+                this.columnBimeDarmaniKarmand = base.Columns["BimeDarmaniKarmand"];
+                this.columnBazKarmandKeshavarzi = base.Columns["BazKarmandKeshavarzi"];
+                this.columnMahAvvalVaSayer = base.Columns["MahAvvalVaSayer"];
+                this.columnSayerKosor = base.Columns["SayerKosor"];
+                this.columnFlags = base.Columns["Flags"];
+                this.columnOstanID = base.Columns["OstanID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnType = new global::System.Data.DataColumn("Type", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnType);
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnTitle = new global::System.Data.DataColumn("Title", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitle);
+                this.columnTitleNoSpace = new global::System.Data.DataColumn("TitleNoSpace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTitleNoSpace);
+                this.columnOrderBy = new global::System.Data.DataColumn("OrderBy", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrderBy);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+                this.columnUpdateDate = new global::System.Data.DataColumn("UpdateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateDate);
+                this.columnUpdateUserID = new global::System.Data.DataColumn("UpdateUserID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateUserID);
+                this.columnMabna = new global::System.Data.DataColumn("Mabna", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMabna);
+                this.columnSanavati = new global::System.Data.DataColumn("Sanavati", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSanavati);
+                this.columnFoghShoghl = new global::System.Data.DataColumn("FoghShoghl", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghShoghl);
+                this.columnTafavotTatbig = new global::System.Data.DataColumn("TafavotTatbig", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTafavotTatbig);
+                this.columnTafavotHamtarazi = new global::System.Data.DataColumn("TafavotHamtarazi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTafavotHamtarazi);
+                this.columnSakhtiMohit = new global::System.Data.DataColumn("SakhtiMohit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSakhtiMohit);
+                this.columnFoghBadiAboHava = new global::System.Data.DataColumn("FoghBadiAboHava", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghBadiAboHava);
+                this.columnFoghTashilat = new global::System.Data.DataColumn("FoghTashilat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghTashilat);
+                this.columnFoghMahalKhedmat = new global::System.Data.DataColumn("FoghMahalKhedmat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghMahalKhedmat);
+                this.columnNobatKari = new global::System.Data.DataColumn("NobatKari", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNobatKari);
+                this.columnFoghVijeh = new global::System.Data.DataColumn("FoghVijeh", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghVijeh);
+                this.columnHaghBarjesteghi = new global::System.Data.DataColumn("HaghBarjesteghi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHaghBarjesteghi);
+                this.columnKomakAyeleh = new global::System.Data.DataColumn("KomakAyeleh", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKomakAyeleh);
+                this.columnKomakOlad = new global::System.Data.DataColumn("KomakOlad", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKomakOlad);
+                this.columnFoghJazb = new global::System.Data.DataColumn("FoghJazb", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghJazb);
+                this.columnTafavotHadaghal = new global::System.Data.DataColumn("TafavotHadaghal", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTafavotHadaghal);
+                this.columnFoghTadil = new global::System.Data.DataColumn("FoghTadil", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghTadil);
+                this.columnHaghMasoliat = new global::System.Data.DataColumn("HaghMasoliat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHaghMasoliat);
+                this.columnFoghMahroom = new global::System.Data.DataColumn("FoghMahroom", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghMahroom);
+                this.columnFoghMakhsos = new global::System.Data.DataColumn("FoghMakhsos", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghMakhsos);
+                this.columnFoghKharej = new global::System.Data.DataColumn("FoghKharej", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghKharej);
+                this.columnHaghMatab = new global::System.Data.DataColumn("HaghMatab", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHaghMatab);
+                this.columnHaghNavarMarzi = new global::System.Data.DataColumn("HaghNavarMarzi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHaghNavarMarzi);
+                this.columnTafavotGhoroh = new global::System.Data.DataColumn("TafavotGhoroh", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTafavotGhoroh);
+                this.columnHaghAshaeh = new global::System.Data.DataColumn("HaghAshaeh", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHaghAshaeh);
+                this.columnFoghKhas = new global::System.Data.DataColumn("FoghKhas", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghKhas);
+                this.columnFoghSarparasti = new global::System.Data.DataColumn("FoghSarparasti", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghSarparasti);
+                this.columnFoghModiriat = new global::System.Data.DataColumn("FoghModiriat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghModiriat);
+                this.columnFoghIsarghari = new global::System.Data.DataColumn("FoghIsarghari", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFoghIsarghari);
+                this.columnBazDolat = new global::System.Data.DataColumn("BazDolat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBazDolat);
+                this.columnBimeTaminDolat = new global::System.Data.DataColumn("BimeTaminDolat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBimeTaminDolat);
+                this.columnBimeDarmaniDolat = new global::System.Data.DataColumn("BimeDarmaniDolat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBimeDarmaniDolat);
+                this.columnBazDolatKeshavarzi = new global::System.Data.DataColumn("BazDolatKeshavarzi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBazDolatKeshavarzi);
+                this.columnSayerPardakhti = new global::System.Data.DataColumn("SayerPardakhti", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSayerPardakhti);
+                this.columnMaliat = new global::System.Data.DataColumn("Maliat", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMaliat);
+                this.columnBazKarmand = new global::System.Data.DataColumn("BazKarmand", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBazKarmand);
+                this.columnBimeTaminKarmand = new global::System.Data.DataColumn("BimeTaminKarmand", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBimeTaminKarmand);
+                this.columnBimeDarmaniKarmand = new global::System.Data.DataColumn("BimeDarmaniKarmand", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBimeDarmaniKarmand);
+                this.columnBazKarmandKeshavarzi = new global::System.Data.DataColumn("BazKarmandKeshavarzi", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBazKarmandKeshavarzi);
+                this.columnMahAvvalVaSayer = new global::System.Data.DataColumn("MahAvvalVaSayer", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMahAvvalVaSayer);
+                this.columnSayerKosor = new global::System.Data.DataColumn("SayerKosor", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSayerKosor);
+                this.columnFlags = new global::System.Data.DataColumn("Flags", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFlags);
+                this.columnOstanID = new global::System.Data.DataColumn("OstanID", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOstanID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ViwJameMahianehDastghahRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(ViwJameMahianehDastghahRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.ViwJameMahianehDastghahRowChanged != null)) {
+                    this.ViwJameMahianehDastghahRowChanged(this, new ViwJameMahianehDastghahRowChangeEvent(((ViwJameMahianehDastghahRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.ViwJameMahianehDastghahRowChanging != null)) {
+                    this.ViwJameMahianehDastghahRowChanging(this, new ViwJameMahianehDastghahRowChangeEvent(((ViwJameMahianehDastghahRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.ViwJameMahianehDastghahRowDeleted != null)) {
+                    this.ViwJameMahianehDastghahRowDeleted(this, new ViwJameMahianehDastghahRowChangeEvent(((ViwJameMahianehDastghahRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.ViwJameMahianehDastghahRowDeleting != null)) {
+                    this.ViwJameMahianehDastghahRowDeleting(this, new ViwJameMahianehDastghahRowChangeEvent(((ViwJameMahianehDastghahRow)(e.Row)), e.Action));
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwAshkhasTekrariRow : global::System.Data.DataRow {
+        
+            private ViwAshkhasTekrariDataTable tableViwAshkhasTekrari;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwAshkhasTekrariRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwAshkhasTekrari = ((ViwAshkhasTekrariDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class ViwJameMahianehDastghahRow : global::System.Data.DataRow {
+        
+            private ViwJameMahianehDastghahDataTable tableViwJameMahianehDastghah;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal ViwJameMahianehDastghahRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableViwJameMahianehDastghah = ((ViwJameMahianehDastghahDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwAshkhasTekrariRowChangeEvent : global::System.EventArgs {
+        
+            private ViwAshkhasTekrariRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwAshkhasTekrariRowChangeEvent(ViwAshkhasTekrariRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwAshkhasTekrariRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwTedadPersonelRowChangeEvent : global::System.EventArgs {
+        
+            private ViwTedadPersonelRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwTedadPersonelRowChangeEvent(ViwTedadPersonelRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwTedadPersonelRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class ViwJameMahianehDastghahRowChangeEvent : global::System.EventArgs {
+        
+            private ViwJameMahianehDastghahRow eventRow;
+        
+            private global::System.Data.DataRowAction eventAction;
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwJameMahianehDastghahRowChangeEvent(ViwJameMahianehDastghahRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public ViwJameMahianehDastghahRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+        
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
     }
 }
 

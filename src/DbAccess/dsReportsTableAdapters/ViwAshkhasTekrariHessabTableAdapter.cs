@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
 using System.ComponentModel;
-using FenletorTools;
 using DBAccess.dsReportsTableAdapters;
 namespace DBAccess.dsReportsTableAdapters {
     
