@@ -1,6 +1,6 @@
 // Stand-in for the database servers (SQL Server, InterSystems Caché) that the library talks to:
 // it speaks TDS on a loopback port and runs every statement on SQLite. Not a product.
-// Usage: dotnet DbServer.dll --port N [--parent PID] --db NAME=schema.sql [--db NAME2=schema2.sql ...]
+// Usage: dotnet DbServer.dll --port N [--parent PID] --db NAME=schema.sql[,rows.sql] [--db NAME2=schema2.sql ...]
 // With --parent it ends when that process ends.
 using System.Net;
 using System.Net.Sockets;
@@ -22,7 +22,8 @@ public static class Program
             else if (args[i] == "--db")
             {
                 string[] nameScript = args[i + 1].Split('=', 2);
-                databases[nameScript[0]] = new Database(nameScript[0], Path.Combine(dir, nameScript[0] + ".db"), nameScript.Length > 1 ? File.ReadAllText(nameScript[1]) : "");
+                string script = nameScript.Length > 1 ? string.Join("\nGO\n", nameScript[1].Split(',').Select(File.ReadAllText)) : "";
+                databases[nameScript[0]] = new Database(nameScript[0], Path.Combine(dir, nameScript[0] + ".db"), script);
             }
         }
         var listener = new TcpListener(IPAddress.Loopback, port);
