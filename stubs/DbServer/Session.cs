@@ -48,7 +48,9 @@ public sealed partial class Session : IDisposable
         connection.Dispose();
     }
 
-    public void Begin() { if (!inTransaction) ExecuteNonQuery("BEGIN"); inTransaction = true; }
+    // IMMEDIATE: the transaction waits for the write lock at its start, as SQL Server would wait; a deferred one that
+    // read first fails when it comes to write after another session's write (SQLite's stale snapshot).
+    public void Begin() { if (!inTransaction) ExecuteNonQuery("BEGIN IMMEDIATE"); inTransaction = true; }
     public void Commit() { if (inTransaction) ExecuteNonQuery("COMMIT"); inTransaction = false; }
     public void Rollback() { if (inTransaction) ExecuteNonQuery("ROLLBACK"); inTransaction = false; }
 
@@ -186,7 +188,8 @@ public sealed partial class Session : IDisposable
         }
         result.RowCount = result.Rows.Count;
         result.Columns = new List<Column>();
-        for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Describe(reader.GetName(i), declared[i], result.Rows, i));
+        // SQLite names a column of a parenthesized join "ID:2" when the join holds several ID columns; SQL Server says "ID".
+        for (int i = 0; i < reader.FieldCount; i++) result.Columns.Add(Describe(System.Text.RegularExpressions.Regex.Replace(reader.GetName(i), @":\d+$", ""), declared[i], result.Rows, i));
         return result;
     }
 

@@ -171,6 +171,7 @@ public sealed partial class Translator
         Top();
         Functions();
         NestedJoins();
+        OrderByColumns();
         return Render(t);
     }
 
@@ -293,6 +294,30 @@ public sealed partial class Translator
                 return;
             }
             if (depth == 0) return;
+        }
+    }
+
+    // ORDER BY ID: SQL Server takes the select list's column of that name (Organs.ID), where SQLite finds
+    // the name ambiguous when two joined tables have it; the name is qualified as in the select list.
+    void OrderByColumns()
+    {
+        int depth = 0, select = -1, from = -1, order = -1;
+        for (int i = 0; i + 1 < t.Count; i++)
+        {
+            if (t[i].Text == "(") depth++;
+            else if (t[i].Text == ")") depth--;
+            else if (depth == 0 && select < 0 && t[i].Is("SELECT")) select = i;
+            else if (depth == 0 && select >= 0 && from < 0 && t[i].Is("FROM")) from = i;
+            else if (depth == 0 && t[i].Is("ORDER") && t[i + 1].Is("BY")) order = i + 2;
+        }
+        if (from < 0 || order < 0) return;
+        for (int j = order; j < t.Count; j++)
+        {
+            if (!t[j].IsName || !(t[j - 1].Is("BY") || t[j - 1].Text == ",") || (j + 1 < t.Count && !(t[j + 1].Text == "," || t[j + 1].Is("ASC") || t[j + 1].Is("DESC")))) continue;
+            int k = t.FindIndex(select, from - select, x => x.IsName && x.Text.Equals(t[j].Text, StringComparison.OrdinalIgnoreCase));
+            if (k < 2 || t[k - 1].Text != "." || !(t[k + 1].Text == "," || k + 1 == from)) continue;
+            t.InsertRange(j, new[] { t[k - 2], t[k - 1] });
+            j += 2;
         }
     }
 

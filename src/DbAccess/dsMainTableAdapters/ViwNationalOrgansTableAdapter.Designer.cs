@@ -48,7 +48,7 @@ namespace DBAccess.dsMainTableAdapters {
                 "ateUserID, dbo.Organs.TitleNoSpace FROM         dbo.Ostans RIGHT OUTER JOIN(SELECT * F" +
                 "ROM dbo.OrganOstanCredit AS OrganOstanCredit_1 WHERE (OstanID = 0)) AS OrganOstanC" +
                 "redit ON dbo.Ostans.ID = OrganOstanCredit.OstanID RIGHT OUTER JOIN dbo.Organs ON " +
-                "OrganOstanCredit.OrganID = dbo.Organs.ID WHERE Type=" + Type.ToString();
+                "OrganOstanCredit.OrganID = dbo.Organs.ID WHERE dbo.Organs.Type=" + Type.ToString();
             int returnValue = this.Adapter.Fill(dataTable);
             if (((OstanCode.Length >0) & (OstanCode!="00")))
             {

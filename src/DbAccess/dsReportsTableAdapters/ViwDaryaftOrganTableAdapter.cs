@@ -98,11 +98,9 @@ namespace DBAccess.dsReportsTableAdapters
         public int Fill(dsReports.ViwDaryaftOrganDataTable dataTable, Int64 OstanID, Boolean SumMoawaghe,
             Boolean SumOldFormat, Boolean SumModFormat, Boolean ByOrgan, int ShomareHesabLen = -1)
         {
-            // SelectCommand and CommandCollection[0] become the same object here. Every
-            // CommandText assignment below therefore also replaces the text of
-            // CommandCollection[0], and the parameterless Fill and GetData later run whatever was
-            // built last.
-            this.Adapter.SelectCommand = this.CommandCollection[0];
+            // SelectCommand becomes a copy of CommandCollection[0] here, so the text built below
+            // leaves the parameterless Fill and GetData on the month's view.
+            this.Adapter.SelectCommand = this.CommandCollection[0].Clone();
             if (this.ClearBeforeFill == true)
             {
                 dataTable.Clear();
@@ -324,7 +322,7 @@ namespace DBAccess.dsReportsTableAdapters
         private void InitCommandCollection()
         {
             // Only one command exists. ChangeDB reports this count, and the Fill overload that
-            // takes filters replaces its text.
+            // takes filters runs a copy of it with its own text.
             this._commandCollection = new SqlCommand[1];
             this._commandCollection[0] = new SqlCommand();
             this._commandCollection[0].Connection = this.Connection;

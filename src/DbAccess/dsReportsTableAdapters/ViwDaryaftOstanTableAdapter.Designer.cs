@@ -18,7 +18,7 @@ namespace DBAccess.dsReportsTableAdapters {
         
         private bool _clearBeforeFill;
 		
-		private string ActiveMonthYear = "8605";
+		private string ActiveMonthYear = "8701";
 		/// <summary>
 		/// This function changes the ActiveYearMonth, and changes every query's Database part based on the new Database name.
 		/// </summary>
@@ -73,7 +73,7 @@ namespace DBAccess.dsReportsTableAdapters {
 		///  ویرایش آمار ادغام شده برای دو بخش
 		/// </remarks>
         public int Fill(dsReports.ViwDaryaftOstanDataTable dataTable, bool SumMoawaghe, bool SumOldFormat, bool SumModFormat) {
-			this.Adapter.SelectCommand = this.CommandCollection[0];
+			this.Adapter.SelectCommand = this.CommandCollection[0].Clone();
 			if ((this.ClearBeforeFill == true)) {
 				dataTable.Clear();
 			}
