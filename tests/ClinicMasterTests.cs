@@ -14,7 +14,10 @@ namespace DbAccess.Tests
 
         public void Dispose() => db.DbClose();
 
-        void Insert(string table, string columns, params object[] values)
+        void Insert(string table, string columns, params object[] values) => Insert(db, table, columns, values);
+
+        // One row written through DBEC, its values as DBEC.Legal makes them (int as a number, the rest as text).
+        internal static void Insert(DBEC db, string table, string columns, params object[] values)
         {
             string list = string.Join(",", Array.ConvertAll(values, v => db.Legal(v, v is int ? DbType.Int32 : DbType.String)));
             Assert.Equal(1, db.Execute("INSERT INTO " + table + " (" + columns + ") VALUES (" + list + ")"));

@@ -14,11 +14,7 @@ namespace DbAccess.Tests
 
         public void Dispose() => db.DbClose();
 
-        void Insert(string table, string columns, params object[] values)
-        {
-            string list = string.Join(",", Array.ConvertAll(values, v => db.Legal(v, v is int ? DbType.Int32 : DbType.String)));
-            Assert.Equal(1, db.Execute("INSERT INTO " + table + " (" + columns + ") VALUES (" + list + ")"));
-        }
+        void Insert(string table, string columns, params object[] values) => ClinicMasterTests.Insert(db, table, columns, values);
 
         clsPatient_Basic.PatientBasicField Patient(string id, string kanji, string kana) =>
             new clsPatient_Basic.PatientBasicField { StatusCD = "0", PatientID = id, NameKANJI = kanji, NameKANA = kana, Birthday = "1980-01-02", PatientSex = "1" };
