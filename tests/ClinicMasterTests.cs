@@ -52,6 +52,24 @@ namespace DbAccess.Tests
         }
 
         [Fact]
+        public void J1_ValueHelpersAndDateTimeExConversionsTurnEmptyIntoNull()
+        {
+            var master = new clsDbaccessMaster();
+            Assert.Equal(DBNull.Value, master.ValueToNull(""));
+            Assert.Equal("NULL", master.DBNullToNull(null));
+            Assert.Equal("Null", master.DateTimeDBNullToNull(DBNull.Value));
+            Assert.Equal("'2037-01-02'", master.DateTimeDBNullToNull("2037/01/02"));
+            Assert.Equal(DBNull.Value, master.NullToDBNull("null"));
+            Assert.Equal("2037/01/02", master.HyphenToSlash("2037-01-02"));
+
+            Assert.Equal(DBNull.Value, master.DateToDateTimeEx(""));
+            var moment = (GrapeCity.Win.Input.DateTimeEx)master.DateToDateTimeEx("2037/01/02 03:04:05");
+            Assert.Equal(new DateTime(2037, 1, 2, 3, 4, 5), master.DateTimeExToDate(moment));
+            Assert.Null(master.DateTimeExToNothing(DBNull.Value));
+            Assert.Equal(DBNull.Value, master.DateTimeExToDate(null));
+        }
+
+        [Fact]
         public void J2_TacCtrlTableWorksOnItsOwnConnection()
         {
             DbServerFixture.Ensure();
