@@ -7,8 +7,6 @@ public sealed partial class Session
 {
     void RegisterFunctions()
     {
-        connection.CreateFunction("LEFTSTR", (string s, long n) => s?.Substring(0, (int)Math.Min(Math.Max(n, 0), s.Length)), true);
-        connection.CreateFunction("RIGHTSTR", (string s, long n) => s?.Substring(s.Length - (int)Math.Min(Math.Max(n, 0), s.Length)), true);
         // Caché $PIECE(text, delimiter, n): the n-th piece (from 1); an empty piece or one past the last is
         // NULL in Caché SQL (its "" is SQL's NULL), so NVL($PIECE(...), 0) gives 0 there.
         connection.CreateFunction("PIECE", (string s, string delimiter, long n) =>

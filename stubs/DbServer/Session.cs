@@ -105,10 +105,7 @@ public sealed partial class Session : IDisposable
         string first = statement[0].Upper, second = statement.Count > 1 ? statement[1].Upper : "";
         switch (first)
         {
-            case "SET": case "USE": case "PRINT": return null;
-            case "BEGIN": Begin(); return null;
-            case "COMMIT": Commit(); return null;
-            case "ROLLBACK": Rollback(); return null;
+            case "SET": return null;
             case "CREATE" when second == "PROC" || second == "PROCEDURE":
                 DefineProcedure(statement);
                 return null;

@@ -19,7 +19,7 @@ public sealed class Token
 public sealed partial class Translator
 {
     static readonly HashSet<string> StatementStarts = new HashSet<string>
-        { "SELECT", "INSERT", "UPDATE", "DELETE", "DROP", "CREATE", "ALTER", "EXEC", "EXECUTE", "CALL", "DECLARE", "TRUNCATE", "SET", "COMMIT", "ROLLBACK", "BEGIN", "USE", "PRINT" };
+        { "SELECT", "INSERT", "UPDATE", "DELETE", "DROP", "CREATE", "EXEC", "EXECUTE", "CALL", "SET" };
     static readonly string[] Symbols = { "->", "=*", "*=", "<>", "!=", "<=", ">=", "||" };
 
     readonly Database db;
@@ -133,14 +133,11 @@ public sealed partial class Translator
         string word = token.Upper;
         if (!StatementStarts.Contains(word) || IsProcedure(current)) return false;
         string first = current[0].Upper, previous = current[^1].Upper;
-        if (previous == "ON" || previous == "(" || first == "ALTER") return false;
+        if (previous == "ON" || previous == "(") return false;
         switch (word)
         {
-            case "SELECT":
-                if (previous == "UNION" || previous == "ALL" || previous == "EXCEPT" || previous == "INTERSECT") return false;
-                return !((first == "INSERT" || first == "CREATE") && !current.Any(x => x.Is("SELECT")));
+            case "SELECT": return !((first == "INSERT" || first == "CREATE") && !current.Any(x => x.Is("SELECT")));
             case "SET": return !(first == "UPDATE" && !current.Any(x => x.Is("SET")));
-            case "BEGIN": return false;
             default: return true;
         }
     }
@@ -268,8 +265,6 @@ public sealed partial class Translator
                 "LAST_IDENTITY" => "last_insert_rowid",
                 "$PIECE" => "PIECE",
                 "TO_NUMBER" or "TONUMBER" => "TONUMBER",
-                "LEFT" => "LEFTSTR",
-                "RIGHT" => "RIGHTSTR",
                 _ => null,
             };
             if (mapped != null) t[i] = new Token(TokenKind.Word, mapped);
