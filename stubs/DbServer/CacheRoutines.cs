@@ -3,9 +3,7 @@
 // Y_Uketsuke.Lock_LockOn(name, kind) takes the named lock for the session (1), or gives 0 while another
 // session holds it (no waiting; the kind is not told apart); CALL Y_Uketsuke.Lock_LockOff(name, kind) frees
 // the session's own lock and reports 0 rows. A call inside a SELECT becomes a literal, worked out when the
-// statement runs, since the value depends on the session. Timestamp literals with unpadded times
-// ('2024-01-05 0:0:0') are padded, as Caché reads them into its 'yyyy-MM-dd HH:mm:ss' form.
-using System.Text.RegularExpressions;
+// statement runs, since the value depends on the session.
 
 namespace DbServer;
 
@@ -13,12 +11,6 @@ public sealed partial class Translator
 {
     void CacheRoutines()
     {
-        if (db.TextDates)
-            for (int i = 0; i < t.Count; i++)
-            {
-                Match m = Regex.Match(t[i].Kind == TokenKind.String ? t[i].Text : "", @"^(\d{4}-\d{2}-\d{2}) (\d{1,2}):(\d{1,2}):(\d{1,2})$");
-                if (m.Success) t[i] = new Token(TokenKind.String, m.Groups[1].Value + " " + m.Groups[2].Value.PadLeft(2, '0') + ":" + m.Groups[3].Value.PadLeft(2, '0') + ":" + m.Groups[4].Value.PadLeft(2, '0'));
-            }
         var steps = new List<Action<Session>>();
         for (int i = 0; i + 2 < t.Count; i++)
         {

@@ -10,7 +10,20 @@ public sealed partial class Translator
             if (t[i].Kind == TokenKind.Word && t[i].Text.Equals("%ID", StringComparison.OrdinalIgnoreCase)) t[i] = new Token(TokenKind.Word, "ID");
         ImplicitJoins();
         NumberLiterals();
+        TimestampLiterals();
         CacheRoutines();
+    }
+
+    // Timestamp literals with unpadded times ('2024-01-05 0:0:0') are padded, as Caché reads them into its
+    // 'yyyy-MM-dd HH:mm:ss' form.
+    void TimestampLiterals()
+    {
+        if (!db.TextDates) return;
+        for (int i = 0; i < t.Count; i++)
+        {
+            var m = System.Text.RegularExpressions.Regex.Match(t[i].Kind == TokenKind.String ? t[i].Text : "", @"^(\d{4}-\d{2}-\d{2}) (\d{1,2}):(\d{1,2}):(\d{1,2})$");
+            if (m.Success) t[i] = new Token(TokenKind.String, m.Groups[1].Value + " " + m.Groups[2].Value.PadLeft(2, '0') + ":" + m.Groups[3].Value.PadLeft(2, '0') + ":" + m.Groups[4].Value.PadLeft(2, '0'));
+        }
     }
 
     int AtDepth0(string word, int from)
