@@ -128,6 +128,8 @@ namespace DbAccess.Tests
             Assert.Equal("テスト商事", found.Rows[0]["会社名"]);
             Assert.True(company.fUpdateCompany("10001", "テスト物産", "", "", "", "", "", "", "", 0));
             Assert.Equal("テスト物産", company.fSelectCompany("10001").Rows[0]["会社名"]);
+            Assert.True(company.fUpdateCompany("10001", "", "", "", "", "", "03-3333-4444", "", "", 0));
+            Assert.Equal("03-3333-4444", company.fSelectCompany("10001").Rows[0]["電話番号"]);
             Assert.Equal(1, company.fJigyoNoCount("10001"));
 
             Assert.True(company.fDeleteCompany("10002"));

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using DBACCESS;
 using WMLIB.DB;
 using Xunit;
@@ -29,6 +30,9 @@ namespace DbAccess.Tests
             Assert.Equal("10001", basic.GetPatientByKanji("田太").Rows[0]["患者サマリ_患者ID"]);
             Assert.Equal("ヤマダタロウ", basic.GetReceiptBasicNameKana("ヤマダ タロウ").Rows[0]["患者サマリ_患者カナトリム"]);
             Assert.True(basic.CheckKanjaID("010001"));
+            string pid = "10001";
+            Assert.Equal(basic.GetIDByPatientID(ref pid), basic.GetPatientOID("10001").Rows[0]["ID"].ToString());
+            Assert.Equal(0, basic.GetPatientOID("99999").Rows.Count);
 
             string next = basic.GetMaxPatientID();
             Assert.False(basic.CheckKanjaID(next));
@@ -39,16 +43,17 @@ namespace DbAccess.Tests
         }
 
         [Fact]
-        public void KihonJyouhouNamesTheSexThroughTheOldOuterJoins()
+        public void KihonJyouhouKeepsThePatientWithoutLookupRowsAndNamesTheSex()
         {
             Insert("Patient.Basic", "ID, 患者ID, 性別, ステータスコード", 10002, "10002", "2", 0);
+            Insert("Patient.Basic", "ID, 患者ID, 性別, ステータスコード", 10003, "10003", "9", 0);
             Insert("システム.cls性別", "コード, 性別", "2", "女");
-            foreach (string table in new[] { "システム.cls地域コードマスタ", "患者.cls患者続柄", "システム.cls大分類", "システム.cls小分類" })
-                Insert(table, "ID", 10002);
+            var basic = new clsPatient_Basic { dbEgn = db };
 
-            DataTable found = new clsPatient_Basic { dbEgn = db }.GetKanjyaKihonJyouhou("10002");
+            DataTable found = basic.GetKanjyaKihonJyouhou("10002");
             Assert.Equal(1, found.Rows.Count);
             Assert.Equal("女", found.Rows[0]["性別名"]);
+            Assert.Equal(DBNull.Value, basic.GetKanjyaKihonJyouhou("10003").Rows[0]["性別名"]);
         }
 
         [Fact]
@@ -68,10 +73,10 @@ namespace DbAccess.Tests
             Assert.True(former.SetKanjyakyuseiUpdate(id, rel, "田中", "タナカ", "2000/04/01", ""));
             Assert.Equal("田中", former.GetKanjyakyuseiDisp(rel).Rows[0]["旧姓"]);
 
-            // Without a patient every patient is listed, one without a former name with an empty one.
-            DataRow[] none = former.GetKanjyakyuseiEditDisp().Select("患者サマリ_患者ID = '10012'");
-            Assert.Single(none);
-            Assert.Equal(DBNull.Value, none[0]["旧姓"]);
+            // Without a patient every former name is listed, each with its patient.
+            Assert.True(former.SetKanjyakyuseiInsert(otherRel, "伊藤", "イトウ", "2001/04/01", ""));
+            Assert.Equal(new[] { "10011 佐藤花子 田中", "10012 高橋次郎 伊藤" }, former.GetKanjyakyuseiEditDisp().Rows.Cast<DataRow>()
+                .Select(r => r["患者サマリ_患者ID"] + " " + r["患者サマリ_患者名"] + " " + r["旧姓"]).OrderBy(x => x));
 
             Assert.True(former.SetKanjyakyuseiDelete(id));
             Assert.Null(former.GetKanjyakyuseiDisp(rel));

@@ -70,6 +70,13 @@ namespace DbAccess.Tests
             adapter.ChangeDB(New, Old);
             adapter.Fill(table, -1, true, true, true, false);
             Assert.Equal(new long[] { Reza }, Ids(table));
+
+            // A refused month 2 leaves the months apart: month 2 still steps aside for month 1.
+            var fresh = new DaryaftMahianehJadidTableAdapter { ConnectionString = Db };
+            fresh.ChangeDB(New, "");
+            fresh.ChangeDB(New, Old);
+            fresh.Fill(table, -1, true, true, true, false);
+            Assert.Equal(new long[] { Reza }, Ids(table));
         }
 
         [Fact]

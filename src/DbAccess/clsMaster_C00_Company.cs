@@ -244,12 +244,13 @@ namespace DBACCESS
                 SQL += "UPDATE ";
                 SQL += "Acceptance.MstOffice ";
                 SQL += "SET ";
+                // StatusCD is always assigned, so an edit can also revive or soft-delete an
+                // office.
+                SQL += ("StatusCD =" + Convert.ToString(intChangeKbn));
 
-                // The company name is the only assignment written without a leading comma. If it
-                // is empty while a later field is set, the SET clause starts with a comma, the
-                // statement fails, and the result is false.
                 if ((!Information.IsNothing(strCompanyKJ)) & (! "".Equals(strCompanyKJ)))
                 {
+                    SQL += ",";
                     SQL += ("JS_会社名 = '" + EscapeSql(strCompanyKJ) + "'");
                 }
                 if ((!Information.IsNothing(strCompanyKN)) & (! "".Equals(strCompanyKN)))
@@ -287,10 +288,6 @@ namespace DBACCESS
                     SQL += ",";
                     SQL += ("JS_内線 = '" + EscapeSql(strInPhone) + "'");
                 }
-                // StatusCD is always assigned, so an edit can also revive or soft-delete an
-                // office.
-                SQL += ",";
-                SQL += ("StatusCD =" + Convert.ToString(intChangeKbn));
                 
                 SQL += " WHERE ";
                 // The match is on the office code only, so every row sharing that code is updated,

@@ -679,8 +679,20 @@ namespace DBACCESS {
 		/// <returns>結果セット(DataTable)</returns>
 		public DataTable GetPatientOID( string strKanjaID )
 		{
-			// This always returns null.
-			return null;
+			DataTable table = new DataTable();
+
+			try {
+				OdbcDataAdapter adapter = dbEgn.GetAdapter( " SELECT ID FROM " + TableName + " WHERE 患者サマリ_患者ID = ?" );
+				adapter.SelectCommand.Parameters.AddWithValue( "患者ID", strKanjaID );
+				adapter.Fill( table );
+
+				return table;
+
+			} catch( Exception Err ) {
+				Debug.WriteLine( Err );
+				return null;
+
+			}
 		}
 
 		/// <summary>

@@ -41,7 +41,7 @@ public sealed partial class Translator
     // Operand of =* or ->: a column, or qualifier . column; returns its first token.
     int OperandStart(int end) => end >= 2 && t[end - 1].Text == "." ? end - 2 : end;
 
-    // FROM a, b WHERE a.x =* b.y (every row of b's table is kept) -> FROM b LEFT JOIN a ON a.x = b.y.
+    // FROM a, b WHERE a.x =* b.y (Caché's left outer join: every row of a's table is kept) -> FROM a LEFT JOIN b ON a.x = b.y.
     void OuterJoins()
     {
         int from = AtDepth0("FROM", 0), where = from < 0 ? -1 : AtDepth0("WHERE", from);
@@ -54,7 +54,7 @@ public sealed partial class Translator
             else if (t[i].Text == ")") depth--;
             if (depth != 0 || t[i].Kind != TokenKind.Symbol || t[i].Text != "=*") continue;
             int start = OperandStart(i - 1), end = i + 1 < t.Count - 2 && t[i + 2].Text == "." ? i + 3 : i + 1;
-            string inner = start < i - 1 ? t[start].Text : "";
+            string inner = end > i + 1 ? t[i + 1].Text : "";
             var condition = t.GetRange(start, end - start + 1);
             condition[i - start] = new Token(TokenKind.Symbol, "=");
             if (!on.ContainsKey(inner)) on[inner] = new List<Token>();

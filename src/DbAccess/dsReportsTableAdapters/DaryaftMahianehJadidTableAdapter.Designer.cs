@@ -260,7 +260,7 @@ Group by Ash.OrganID, Ash.OstanID, Ash.CodeMelli, Ash.CodePersonel,
 		public virtual int ChangeDB(string YearMonth1, string YearMonth2) {
 			int i = 0;
 
-			if (YearMonth1 == ActiveMonthYear2 && YearMonth1 != ActiveMonthYear1 && IsYearMonth(YearMonth2)) ChangeDB(ActiveMonthYear1, "0000"); // month 2 steps aside before month 1 takes its digits
+			if (YearMonth1 == ActiveMonthYear2 && YearMonth1 != ActiveMonthYear1) ChangeDB(ActiveMonthYear1, "0000"); // month 2 steps aside before month 1 takes its digits
 			if ( ActiveMonthYear1 != YearMonth1 && IsYearMonth(YearMonth1)) {
 				for (i = 0; i < CommandCollection.Length; i++)
 					CommandCollection[i].CommandText = CommandCollection[i].CommandText.Replace(ActiveMonthYear1, YearMonth1);
