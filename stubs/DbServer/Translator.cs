@@ -192,25 +192,29 @@ public sealed partial class Translator
     // SELECT ... INTO target FROM ... -> CREATE [TEMP] TABLE target AS SELECT ... FROM ...
     void SelectInto()
     {
-        if (!t[0].Is("SELECT")) return;
+        int i = t[0].Is("SELECT") ? AtDepth0("INTO", 1) : -1;
+        if (i < 0 || i + 1 == t.Count) return;
+        Token target = t[i + 1];
+        t.RemoveRange(i, 2);
+        var head = new List<Token> { new Token(TokenKind.Word, "CREATE") };
+        if (target.Text.StartsWith("#")) head.Add(new Token(TokenKind.Word, "TEMP"));
+        head.Add(new Token(TokenKind.Word, "TABLE"));
+        head.Add(target);
+        head.Add(new Token(TokenKind.Word, "AS"));
+        t.InsertRange(0, head);
+    }
+
+    // The first place at or after from where the word stands outside any parentheses; -1 when there is none.
+    int AtDepth0(string word, int from)
+    {
         int depth = 0;
-        for (int i = 1; i + 1 < t.Count; i++)
+        for (int i = from; i < t.Count; i++)
         {
             if (t[i].Text == "(") depth++;
             else if (t[i].Text == ")") depth--;
-            else if (depth == 0 && t[i].Is("INTO"))
-            {
-                Token target = t[i + 1];
-                t.RemoveRange(i, 2);
-                var head = new List<Token> { new Token(TokenKind.Word, "CREATE") };
-                if (target.Text.StartsWith("#")) head.Add(new Token(TokenKind.Word, "TEMP"));
-                head.Add(new Token(TokenKind.Word, "TABLE"));
-                head.Add(target);
-                head.Add(new Token(TokenKind.Word, "AS"));
-                t.InsertRange(0, head);
-                return;
-            }
+            else if (depth == 0 && t[i].Is(word)) return i;
         }
+        return -1;
     }
 
     // SELECT [DISTINCT] TOP n ... -> SELECT [DISTINCT] ... LIMIT n, at the end of that SELECT's level.

@@ -26,18 +26,6 @@ public sealed partial class Translator
         }
     }
 
-    int AtDepth0(string word, int from)
-    {
-        int depth = 0;
-        for (int i = from; i < t.Count; i++)
-        {
-            if (t[i].Text == "(") depth++;
-            else if (t[i].Text == ")") depth--;
-            else if (depth == 0 && t[i].Is(word)) return i;
-        }
-        return -1;
-    }
-
     // Operand of =* or ->: a column, or qualifier . column; returns its first token.
     int OperandStart(int end) => end >= 2 && t[end - 1].Text == "." ? end - 2 : end;
 
