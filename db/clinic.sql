@@ -275,7 +275,6 @@ CREATE TABLE Acceptance.Header (
 CREATE TABLE Acceptance.Detail (
     ID INTEGER PRIMARY KEY,
     relHeader INTEGER REFERENCES "Acceptance.Header"(ID),
-    患者ID VARCHAR(20),
     受付番号 INTEGER,
     受付日時 TIMESTAMP,
     予約番号 INTEGER,

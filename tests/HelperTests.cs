@@ -39,16 +39,20 @@ namespace DbAccess.Tests
             Assert.Equal(2, set.GetInt("ID"));
             Assert.True(set.Last());
             Assert.False(set.Next());
+            Assert.True(set.IsAfterLast());
             Assert.True(set.Lastnext());
-            Assert.Equal(1, set.GetRow());
+            Assert.Equal(2, set.GetRow());
             Assert.True(set.Absolute(1));
             Assert.Equal(0, set.GetRow());
             Assert.False(set.Absolute(5));
+            Assert.False(set.Absolute(0));
+            Assert.Equal(0, set.GetRow());
             Assert.Equal(3, set.Size());
-            set.CursorIndex = 3;
-            Assert.True(set.IsAfterLast());
-            set.BeforeFirst();
-            Assert.False(set.IsAfterLast());
+
+            // The caller's loop: read, Next, until after the last row.
+            int rows = 0;
+            for (set.BeforeFirst(); !set.IsAfterLast() && rows < 10; set.Next()) rows++;
+            Assert.Equal(3, rows);
             Assert.Equal(typeof(int), set.ColType("ID"));
             Assert.Equal(typeof(string), set.ColType(1));
             Assert.Null(set.ColType(9));

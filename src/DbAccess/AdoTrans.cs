@@ -346,7 +346,7 @@ namespace DbAccess
 			
 			foreach (object fieldvalue in FieldValueArray)
 			{
-				strValues[i]=fieldvalue.ToString();
+				strValues[i]=fieldvalue;
 				i++;
 			}
 
@@ -531,7 +531,7 @@ namespace DbAccess
 			
 		        foreach (object fieldvalue in FieldValueArray)
 		        {
-			        strValues[j]=fieldvalue.ToString();
+			        strValues[j]=fieldvalue;
 			        j++;
 		        }
 

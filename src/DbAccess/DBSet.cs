@@ -314,10 +314,10 @@ namespace DbAccess
 		/// <returns>布尔类型，最后的话就返回真，否则返回假</returns>
 		public bool Next()
 		{
-			if(Rs != null && CursorIndex < Rs.Tables[0].Rows.Count-1)
+			if(Rs != null && CursorIndex < Rs.Tables[0].Rows.Count)
 			{
 				CursorIndex ++;
-				return true;
+				return CursorIndex < Rs.Tables[0].Rows.Count;
 			}
 			else
 			{
@@ -356,7 +356,7 @@ namespace DbAccess
 		{
 			if(Rs.Tables.Count>0 && Rs.Tables[0].Rows.Count>0)
 			{
-				if(index > Rs.Tables[0].Rows.Count)
+				if(index > Rs.Tables[0].Rows.Count || index < 1)
 				{
 					return false;
 				}

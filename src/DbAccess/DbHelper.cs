@@ -89,11 +89,14 @@ namespace DBAccess
 
                 // Only one command is set, so Data must hold changes of that kind alone; a row
                 // needing another command makes Update throw and the whole batch rolls back. Rows
-                // written are accepted and lose their changed state.
+                // keep their changed state until the commit, so a batch rolled back can be sent
+                // again whole.
+                sqldapt.AcceptChangesDuringUpdate = false;
                 sqldapt.Update(Data);
                 // Commit comes after every row is written, so the batch is stored entirely or not
                 // at all.
                 st.Commit();
+                Data.AcceptChanges();
             }
             catch (SqlException exc)
             {

@@ -173,6 +173,7 @@ namespace DBACCESS
 						strSql+=" ) ";
 						
 						lngResult=this.dbEgn.Execute(strSql);
+						if (lngResult==-1) break;
 					
 				}
 
@@ -251,6 +252,7 @@ namespace DBACCESS
 					strSql=strSql + " Where ID = '" + EscapeSqlString(this._tblList.Rows[i]["ID"].ToString()) + "'";
 
 					lngResult=this.dbEgn.Execute(strSql);
+					if (lngResult==-1) break;
 				}
 
 				if (lngResult==-1)
@@ -328,6 +330,7 @@ namespace DBACCESS
 					strSql=strSql + " Where " + "患者ID" + " = " + "'" + EscapeSqlString(this._tblList.Rows[i]["患者ID"].ToString()) + "'";
 					
 					lngResult=this.dbEgn.Execute(strSql);
+					if (lngResult==-1) break;
 				}
 
 				if (lngResult==-1)
@@ -1034,6 +1037,7 @@ namespace DBACCESS
 					DataClm.DataType=OdbReader.GetFieldType(i);
 					this._tblList.Columns.Add(DataClm);
 				}
+				OdbReader.Close();
 			}
 			catch (System.Exception ex)
 			{
@@ -1055,6 +1059,7 @@ namespace DBACCESS
 			{
 				this._tblList=null;
                 this._tblList = new System.Data.DataTable();
+                return true;
 			}
 			catch (System.Exception ex)
 			{
@@ -1094,6 +1099,7 @@ namespace DBACCESS
 			try
 			{
 				this._tblList.Rows.Add(New_Row);
+				return true;
 			}
 			catch (System.Exception ex)
 			{

@@ -374,19 +374,21 @@ namespace DBACCESS
                 sql += " From   SEQ.Sequence";
                 sql = sql + " Where  WhereCondition = '" + EscapeLiteral(p_sSeqTblName) + "'";
 
-                OdbcDataReader reader = dbEgn.GetReader(sql);
-                if (reader == null)
+                using (OdbcDataReader reader = dbEgn.GetReader(sql))
                 {
-                    throw new Exception("GetReader");
-                }
-                if (!reader.Read())
-                {
-                    throw new Exception("Can't Read Data");
-                }
+                    if (reader == null)
+                    {
+                        throw new Exception("GetReader");
+                    }
+                    if (!reader.Read())
+                    {
+                        throw new Exception("Can't Read Data");
+                    }
 
-                // A value outside int range makes the checked cast throw, which is then reported
-                // as -1.
-                result = checked((int)Math.Round(Conversion.Val(dbEgn.va(reader["Crrval"]))));
+                    // A value outside int range makes the checked cast throw, which is then reported
+                    // as -1.
+                    result = checked((int)Math.Round(Conversion.Val(dbEgn.va(reader["Crrval"]))));
+                }
             }
             catch (Exception ex)
             {

@@ -241,28 +241,30 @@ namespace DBACCESS
                     sSql += "Acceptance.Detail.予約フラグ= ";
                     sSql += "'" + SqlText(ReserveFlag) + "' ";
                 }
-                // The three subject codes are combined with OR inside one parenthesis that is
-                // opened only when the first code is set. A second or third code is useful only
-                // together with the first, and "0" counts as no code.
+                // The subject codes given are combined with OR inside one parenthesis, opened by
+                // the first code given; "0" counts as no code.
+                bool flg = false;
                 if (SubjectCD1 != null && SubjectCD1 != "" && SubjectCD1 != "0")
                 {
                     sSql += "And ";
                     sSql += "(";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD1) + "' ";
+                    flg = true;
                 }
                 if (SubjectCD2 != null && SubjectCD2 != "" && SubjectCD2 != "0")
                 {
-                    sSql += "or ";
+                    sSql += flg ? "or " : "And (";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
+                    flg = true;
                 }
                 if (SubjectCD3 != null && SubjectCD3 != "" && SubjectCD3 != "0")
                 {
-                    sSql += "or ";
+                    sSql += flg ? "or " : "And (";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
+                    flg = true;
                 }
-                // Closes the parenthesis under the same test that opened it, so both must stay in
-                // step.
-                if (SubjectCD1 != null && SubjectCD1 != "" && SubjectCD1 != "0")
+                // Closes the parenthesis if one was opened.
+                if (flg)
                 {
                     sSql += " ) ";
                 }
@@ -454,11 +456,11 @@ namespace DBACCESS
                 sDay = dtDate.ToString("yyyy-MM-dd");
 
                 sSql = string.Empty;
-                sSql += "\r\n Select Count(Acceptance.Detail.患者ID) As Cnt";
+                sSql += "\r\n Select Count(Acceptance.Detail.relHeader->患者ID) As Cnt";
                 sSql += "\r\n From ";
                 sSql += "\r\n Acceptance.Detail";
                 sSql += "\r\n Where";
-                sSql += "\r\n Acceptance.Detail.患者ID = '" + SqlText(strPatientID) + "'";
+                sSql += "\r\n Acceptance.Detail.relHeader->患者ID = '" + SqlText(strPatientID) + "'";
                 sSql += "\r\n And ( Acceptance.Detail.受付日時 BetWeen '" + sDay + " 00:00:00' And '" + sDay + " 23:59:59'";
                 sSql += "\r\n    Or Acceptance.Detail.予約日時 BetWeen '" + sDay + " 00:00:00' And '" + sDay + " 23:59:59' )";
                 this.SetDataTable(sSql, ref dtbl);

@@ -271,19 +271,18 @@ namespace DBACCESS
 				}
 				if (!IsNothing(SubjectCD2) & !ObjectType.ObjTst("", SubjectCD2, false).Equals(0))
 				{
-					strSql += "or ";
+					strSql += flg ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
 					flg = true;
 				}
 				if (!IsNothing(SubjectCD3) & !ObjectType.ObjTst("", SubjectCD3, false).Equals(0))
 				{
-					strSql += "or ";
+					strSql += flg ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
 					flg = true;
 				}
-				// The group opened by the first subject code is closed here, under the same
-				// condition that opened it.
-				if (!IsNothing(SubjectCD1) & !ObjectType.ObjTst("", SubjectCD1, false).Equals(0))
+				// The group opened by the first subject code given is closed here.
+				if (flg)
 				{
 					strSql += " ) ";
 				}
@@ -388,23 +387,27 @@ namespace DBACCESS
 					strSql += "'" + SqlText(ReserveFlag) + "' ";
 				}
 
+				bool flg = false;
 				if (!IsNothing(SubjectCD1) & !ObjectType.ObjTst("", SubjectCD1, false).Equals(0))
 				{
 					strSql += "And ";
 					strSql += "(";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD1) + "' ";
+					flg = true;
 				}
 				if (!IsNothing(SubjectCD2) & !ObjectType.ObjTst("", SubjectCD2, false).Equals(0))
 				{
-					strSql += "or ";
+					strSql += flg ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
+					flg = true;
 				}
 				if (!IsNothing(SubjectCD3) & !ObjectType.ObjTst("", SubjectCD3, false).Equals(0))
 				{
-					strSql += "or ";
+					strSql += flg ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
+					flg = true;
 				}
-				if (!IsNothing(SubjectCD1) & !ObjectType.ObjTst("", SubjectCD1, false).Equals(0))
+				if (flg)
 				{
 					strSql += " ) ";
 				}
@@ -798,8 +801,12 @@ namespace DBACCESS
 
 				//--SQL実行･結果取得
 				intRtn = mDBEC.Execute(strSql);
-				// The change is committed through mDBEC. A failed commit or any error rolls back
-				// and returns false.
+				if (intRtn == -1)
+				{
+					throw new Exception("[Error]:Execute");
+				}
+				// The change is committed through mDBEC. A failed statement or commit, or any
+				// other error, rolls back and returns false.
 				if (mDBEC.CommitTrans() == false)
 				{
 					throw new Exception("[Error]:CommitTrans");
@@ -1113,6 +1120,10 @@ namespace DBACCESS
 
 				//--SQL実行･結果取得
 				intRtn = mDBEC.Execute(strSql);
+				if (intRtn == -1)
+				{
+					throw new Exception("[Error]:Execute");
+				}
 
 				//--コミット
 				if (mDBEC.CommitTrans() == false)

@@ -50,10 +50,12 @@ namespace DBACCESS
 				strSql += " Order By";
 				strSql += "        C.確認日 DESC ";
 
-				// If the query fails, SetDataTable returns false but leaves the table as it was.
-				// The result is then the default null, the same as when an exception is caught
-				// here.
-				SetDataTable(strSql, ref dtDataTable);
+				// If the query fails, SetDataTable returns false and the result is null, the same
+				// as when an exception is caught here.
+				if (!SetDataTable(strSql, ref dtDataTable))
+				{
+					dtDataTable = null;
+				}
 			}
 			catch (Exception ex)
 			{
@@ -156,6 +158,12 @@ namespace DBACCESS
 				//ClinicIDを取得する
 				var ClinicInfo = fncGetClinicInfo(PatientID);
 
+				//存在チェック
+				if (Conversion.Val(ClinicInfo) < 0d)
+				{
+					return false;
+				}
+
 				//トランザクション開始
 				if (!this.dbEgn.BeginTrans())
 				{
@@ -238,8 +246,8 @@ namespace DBACCESS
 				strSQL += " Where  relPatient -> 患者サマリ_患者ID = " + this.dbEgn.Legal(strPatientID, new DbType[] { DbType.String });
 				strSQL += "   And  relPatient -> ステータスコード = '0' ";
 				// When several clinic records exist, GetCell returns the one with the latest card
-				// issue date. It returns an empty string when there is no row, and an empty string
-				// is also returned on an exception.
+				// issue date. It returns an empty string when there is no row, and "-1" on an
+				// exception.
 				strSQL += " Order By カード発行日付 Desc ";
 
 				strClinicID = this.dbEgn.GetCell(strSQL);
@@ -247,7 +255,7 @@ namespace DBACCESS
 			catch (Exception ex)
 			{
 				Debug.WriteLine(ex);
-				return string.Empty;
+				return "-1";
 			}
 
 			return strClinicID;

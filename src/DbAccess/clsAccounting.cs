@@ -201,6 +201,12 @@ namespace DBACCESS
                     throw new Exception("[Error:入院会計Main取得失敗]");
                 }
 
+                // The header and its bed-charge line are written together or not at all.
+                if (!_mDBEC.BeginTrans())
+                {
+                    throw new Exception("[Error:BeginTrans]");
+                }
+
                 strSql = string.Empty;
                 strSql += " INSERT INTO AccountingInPatient.PtMain (";
                 strSql += " 会計種別";
@@ -257,6 +263,7 @@ namespace DBACCESS
 
                 if (_mDBEC.Execute(strSql) < 0)
                 {
+                    _mDBEC.RollbackTrans();
                     return false;
                 }
 
@@ -325,7 +332,13 @@ namespace DBACCESS
 
                 if (_mDBEC.Execute(strSql) < 0)
                 {
+                    _mDBEC.RollbackTrans();
                     return false;
+                }
+
+                if (!_mDBEC.CommitTrans())
+                {
+                    throw new Exception("[Error:CommitTrans]");
                 }
 
                 return true;
@@ -335,6 +348,7 @@ namespace DBACCESS
                 ProjectData.SetProjectError(e);
                 Exception ex = e;
                 WMLIB.Debug.WriteLine(ex);
+                _mDBEC.RollbackTrans();
                 Interaction.MsgBox("退院処理に失敗しました");
                 fncLeaveHospitalMakeAcc = false;
                 ProjectData.ClearProjectError();

@@ -215,6 +215,7 @@ namespace DBACCESS
                     strSql += " ) ";
 
                     lngEfctCnt = _dbEgn.Execute(strSql);
+                    if (lngEfctCnt == -1) break;
                 }
 
                 if (lngEfctCnt == -1)
@@ -297,6 +298,7 @@ namespace DBACCESS
                     strSql += " Where ID = '" + _tblList.Rows[(int)lngCnt]["ID"].ToString().Replace("'", "''") + "'";
 
                     lngEfctCnt = _dbEgn.Execute(strSql);
+                    if (lngEfctCnt == -1) break;
                 }
 
 
@@ -336,7 +338,7 @@ namespace DBACCESS
             {
                 int lngCnt;
                 string strSQl = null;
-                int lngEfctCnt;
+                string strAllSQl = string.Empty;
                 int lngColCnt;
                 if (Information.IsNothing(_tblList))
                     throw new Exception("Error:IsNothing");
@@ -375,10 +377,10 @@ namespace DBACCESS
 
                     strSQl += " Where ID = '" + _tblList.Rows[(int)lngCnt]["ID"].ToString().Replace("'", "''") + "'";
 
-                    lngEfctCnt = _dbEgn.Execute(strSQl);
+                    strAllSQl += (strAllSQl.Length > 0 ? Environment.NewLine : "") + strSQl;
                 }
 
-                funcReturn = strSQl;
+                funcReturn = strAllSQl;
 
             }
             catch (Exception ex)
@@ -443,6 +445,7 @@ namespace DBACCESS
                     strSql += " Where 患者ID = '" + _tblList.Rows[(int)lngCnt]["患者ID"].ToString().Replace("'", "''") + "'";
 
                     lngEfctCnt = _dbEgn.Execute(strSql);
+                    if (lngEfctCnt == -1) break;
                 }
 
 
@@ -1327,6 +1330,7 @@ namespace DBACCESS
                     col.DataType = readerGet.GetFieldType(i);
                     _tblList.Columns.Add(col);
                 }
+                readerGet.Close();
 
 
             }
@@ -1355,6 +1359,7 @@ namespace DBACCESS
             {
                 _tblList = null;
                 _tblList = new DataTable();
+                functionReturnValue = true;
             }
             catch (Exception ex)
             {
@@ -1408,7 +1413,7 @@ namespace DBACCESS
             try
             {
                 _tblList.Rows.Add(New_Row);
-
+                functionReturnValue = true;
             }
 
 

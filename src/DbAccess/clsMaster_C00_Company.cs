@@ -353,7 +353,7 @@ namespace DBACCESS
                 string SQL = string.Empty;
 
                 SQL += " SELECT ";
-                SQL += "\t\tMAX(JS_事業所コード)";
+                SQL += "\t\tMAX(TO_NUMBER(JS_事業所コード))";
                 SQL += " FROM ";
                 SQL += "\t\tAcceptance.MstOffice ";
                 SQL += " WHERE ";

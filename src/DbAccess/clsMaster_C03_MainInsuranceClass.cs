@@ -48,9 +48,7 @@ namespace DBACCESS
                 // The int is appended unquoted, so no escaping is needed.
                 SQL += Convert.ToString(HokenkbnCD);
 
-                // A null cell throws at Trim, and the caller then gets null from the catch rather
-                // than "".
-                RsGetHokenKbn = this.mDBEC.GetCell(SQL).Trim();
+                RsGetHokenKbn = this.mDBEC.GetCell(SQL);
                 if (Information.IsNothing(RsGetHokenKbn))
                 {
                     Get_GetHokenKbn = "";
@@ -58,7 +56,7 @@ namespace DBACCESS
                 }
                 else
                 {
-                    Get_GetHokenKbn = RsGetHokenKbn;
+                    Get_GetHokenKbn = RsGetHokenKbn.Trim();
                 }
 
             }

@@ -706,8 +706,12 @@ namespace DBACCESS {
 
 				strQUERY += " SELECT m.ID,s.ID,s.姓 FROM " + TableName + " m, 患者.cls患者旧姓 s ";
 				strQUERY += " WHERE m.ID = s.KyuseiPati ";
+				strQUERY += " AND m.患者サマリ_患者ID = ? ";
 
-				SetTblList( strQUERY );
+				OdbcDataAdapter adapter = dbEgn.GetAdapter( strQUERY );
+				adapter.SelectCommand.Parameters.AddWithValue( "患者ID", KanjaID );
+				this.Table = new DataTable();
+				adapter.Fill( this.Table );
 
 				return this.Table;
 
@@ -756,7 +760,8 @@ namespace DBACCESS {
 
 			} catch( Exception Err ) {
 				Debug.WriteLine( Err );
-				return false;
+				// An ID that could not be checked counts as taken, so it is not registered twice.
+				return true;
 			} finally {
 			}
 		}
@@ -1227,8 +1232,10 @@ namespace DBACCESS {
 
 				strSQL += ")";
 
-				// The return value of Execute is not checked here.
 				i = dbEgn.Execute( strSQL );
+				if( i == -1 ) {
+					return false;
+				}
 				return true;
 
 			} catch( Exception Err ) {

@@ -226,6 +226,12 @@ namespace DBACCESS
 
                 iRtn = dbEgn.Execute(strSQL);
 
+                if (iRtn < 0)
+                {
+                    dbEgn.RollbackTrans();
+                    return false;
+                }
+
                 if (!dbEgn.CommitTrans())
                 {
                     throw (new Exception("[Error]:CommitTrans"));

@@ -483,7 +483,7 @@ namespace Common.DatabaseAccess
             string connectionstring = "";
             OleDbConnection connection = null;
             // A null con means a new connection is created from configuration. It is opened below
-            // and is not disposed in this method.
+            // and disposed before this method returns.
             if (con == null)
             {
 
@@ -508,15 +508,25 @@ namespace Common.DatabaseAccess
                 connection.Open();
             }
 
-            // The transaction-less branch sends a null transaction to the same final overload, so
-            // both branches end up doing the same work.
-            if (ts != null)
+            try
             {
-                return ExecuteDataset(connection, ts, commandType, commandText, commandParameters);
+                // The transaction-less branch sends a null transaction to the same final overload, so
+                // both branches end up doing the same work.
+                if (ts != null)
+                {
+                    return ExecuteDataset(connection, ts, commandType, commandText, commandParameters);
+                }
+                else
+                {
+                    return ExecuteDataset(connection, commandType, commandText, commandParameters);
+                }
             }
-            else
+            finally
             {
-                return ExecuteDataset(connection, commandType, commandText, commandParameters);
+                if (con == null)
+                {
+                    connection.Dispose();
+                }
             }
         }
 
@@ -538,10 +548,9 @@ namespace Common.DatabaseAccess
                 }
                 else
                 {
-                    // The parameter set is always looked up under the HeadOffice connection
-                    // string. The procedure itself then runs on the connection chosen from
-                    // typeName.
-                    connectionstring = ConfigManager.GetBusinessObjectConnectionString(OrganizeUnitType.HeadOffice);
+                    // The parameter set is looked up on the same connection, chosen from typeName,
+                    // that the procedure then runs on.
+                    connectionstring = ConfigManager.GetBusinessObjectConnectionString(typeName);
                 }
                 OleDbParameter[] commandParameters = SqlHelperParameterCache.GetSpParameterSet(connectionstring, spName);
 
@@ -939,8 +948,8 @@ namespace Common.DatabaseAccess
             string connectionstring = "";
             OleDbConnection connection = null;
 
-            // A connection created here is opened by PrepareCommand and is never closed or
-            // disposed in this method.
+            // A connection created here is opened by PrepareCommand and disposed before this
+            // method returns.
             if (con == null)
             {
                 if (isWinForm == true)
@@ -958,7 +967,17 @@ namespace Common.DatabaseAccess
             {
                 connection = con;
             }
-            return ExecuteScalar(connection, ts, commandType, commandText, commandParameters);
+            try
+            {
+                return ExecuteScalar(connection, ts, commandType, commandText, commandParameters);
+            }
+            finally
+            {
+                if (con == null)
+                {
+                    connection.Dispose();
+                }
+            }
         }
 
         /// <summary>

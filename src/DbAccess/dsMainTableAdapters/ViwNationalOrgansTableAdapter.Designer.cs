@@ -90,13 +90,14 @@ namespace DBAccess.dsMainTableAdapters {
                 "S TabagheBandiDescription, Organs.TabagheBandiID FROM dbo.Ostans RIGHT OUTER JOIN  " +
                 "     (SELECT     ID, OstanID, OrganID, Credit, UsedCredit, Description, UpdateDate, " +
                 "UpdateUserID, Year          FROM         dbo.OrganOstanCredit AS OrganOstanCredit_1 " +
-                "         WHERE     (OstanID = " + OstanID.ToString() + ")) AS OrganOstanCredit ON dbo.Ostans.ID = OrganOstanCredit.OstanID RIGH" +
+                "         WHERE     (OstanID = " + OstanID.ToString() + ") AND (Year = @Year)) AS OrganOstanCredit ON dbo.Ostans.ID = OrganOstanCredit.OstanID RIGH" +
                 "T OUTER JOIN          dbo.Shobeh RIGHT OUTER JOIN     dbo.Shobeh AS ShobehKosor RIGH" +
                 "T OUTER JOIN     dbo.Organs ON ShobehKosor.ID = dbo.Organs.KosorShobehID LEFT OUTER " +
                 "JOIN     dbo.Bank AS BankKosor ON ShobehKosor.BankID = BankKosor.ID ON dbo.Shobeh.ID " +
                 "= dbo.Organs.HoghooghShobehID LEFT OUTER JOIN     dbo.Bank ON dbo.Shobeh.BankID = db" +
                 "o.Bank.ID ON OrganOstanCredit.OrganID = dbo.Organs.ID LEFT OUTER JOIN     dbo.Tabagh" +
                 "eBandi ON dbo.Organs.TabagheBandiID = dbo.TabagheBandi.ID WHERE  dbo.Organs.Type="+Type.ToString()+" Order By ID";
+            this.Adapter.SelectCommand.Parameters.AddWithValue("@Year", Year);
             int returnValue = this.Adapter.Fill(dataTable);
             if (((OstanCode.Length >0) & (OstanCode!="00")))
             {
@@ -112,6 +113,7 @@ namespace DBAccess.dsMainTableAdapters {
             finally
             {
                 this.Adapter.SelectCommand.CommandText = sc;
+                this.Adapter.SelectCommand.Parameters.Clear();
             }
         }
         
@@ -137,7 +139,7 @@ namespace DBAccess.dsMainTableAdapters {
                 "S TabagheBandiDescription, Organs.TabagheBandiID FROM dbo.Ostans RIGHT OUTER JOIN  " +
                 "     (SELECT     ID, OstanID, OrganID, Credit, UsedCredit, Description, UpdateDate, " +
                 "UpdateUserID, Year          FROM         dbo.OrganOstanCredit AS OrganOstanCredit_1 " +
-                "         WHERE     (OstanID = 0)) AS OrganOstanCredit ON dbo.Ostans.ID = OrganOstanCr" +
+                "         WHERE     (OstanID = 0) AND (Year = @Year)) AS OrganOstanCredit ON dbo.Ostans.ID = OrganOstanCr" +
                 "edit.OstanID RIGHT OUTER JOIN          dbo.Shobeh RIGHT OUTER JOIN     dbo.Shobeh AS " +
                 "ShobehKosor RIGHT OUTER JOIN     dbo.Organs ON ShobehKosor.ID = dbo.Organs.KosorShob" +
                 "ehID LEFT OUTER JOIN     dbo.Bank AS BankKosor ON ShobehKosor.BankID = BankKosor.ID " +
@@ -145,12 +147,14 @@ namespace DBAccess.dsMainTableAdapters {
                 "hobeh.BankID = dbo.Bank.ID ON OrganOstanCredit.OrganID = dbo.Organs.ID LEFT OUTER JO" +
                 "IN     dbo.TabagheBandi ON dbo.Organs.TabagheBandiID = dbo.TabagheBandi.ID WHERE  db" +
                 "o.Organs.Type=1 Order By ID";
+            this.Adapter.SelectCommand.Parameters.AddWithValue("@Year", Year);
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
             }
             finally
             {
                 this.Adapter.SelectCommand.CommandText = sc;
+                this.Adapter.SelectCommand.Parameters.Clear();
             }
         }
 

@@ -42,13 +42,6 @@ namespace DBAccess.dsReportsTableAdapters
                 // first switch.
                 if (ActiveMonthYear == "8700")
                     ActiveMonthYear = "8701";
-                for (int i = 0; i < CommandCollection.Length; i++)
-                    CommandCollection[i].CommandText = CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
-                // SelectCommand stays null until one of the Fill methods or GetData has run. When
-                // it has been set, it is normally the same object as CommandCollection[0], so this
-                // replace then finds nothing more to change.
-                if (Adapter.SelectCommand!=null)
-                    Adapter.SelectCommand.CommandText = Adapter.SelectCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
                 // The month's payment table must exist before the view that reads from it is
                 // created. That is why the two procedures run in this order on one command object.
                 SqlCommand cmd = new SqlCommand("CreateDaryaftMahianehTable" , this.Connection);
@@ -81,8 +74,15 @@ namespace DBAccess.dsReportsTableAdapters
                     if (cmd.Connection.State == ConnectionState.Open)
                         cmd.Connection.Close();
                 }
-                // The active month is recorded only after both procedures have returned without an
-                // exception.
+                // The command texts move to the new month and the active month is recorded only
+                // after both procedures have returned without an exception.
+                for (int i = 0; i < CommandCollection.Length; i++)
+                    CommandCollection[i].CommandText = CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
+                // SelectCommand stays null until one of the Fill methods or GetData has run. When
+                // it has been set, it is normally the same object as CommandCollection[0], so this
+                // replace then finds nothing more to change.
+                if (Adapter.SelectCommand!=null)
+                    Adapter.SelectCommand.CommandText = Adapter.SelectCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
                 ActiveMonthYear = YearMonth;
                 return CommandCollection.Length;
             }

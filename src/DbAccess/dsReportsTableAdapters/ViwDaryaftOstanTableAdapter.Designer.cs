@@ -27,11 +27,6 @@ namespace DBAccess.dsReportsTableAdapters {
 			if (YearMonth == null || !System.Text.RegularExpressions.Regex.IsMatch(YearMonth, "^[0-9]{4}$"))
 				return 0;
 			if (ActiveMonthYear != YearMonth) {
-				for (int i = 0; i < CommandCollection.Length; i++) {
-					this.CommandCollection[i].CommandText = this.CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
-				}
-				if (Adapter.SelectCommand != null) 
-					Adapter.SelectCommand.CommandText =	 Adapter.SelectCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
 				System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand("CreateDaryaftMahianehTable", this.Connection);
 				try {
 					comm.CommandType = System.Data.CommandType.StoredProcedure;
@@ -56,6 +51,11 @@ namespace DBAccess.dsReportsTableAdapters {
 					}
 				}
 				
+				for (int i = 0; i < CommandCollection.Length; i++) {
+					this.CommandCollection[i].CommandText = this.CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
+				}
+				if (Adapter.SelectCommand != null) 
+					Adapter.SelectCommand.CommandText =	 Adapter.SelectCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
 				ActiveMonthYear = YearMonth;
 				return CommandCollection.Length;
 			}

@@ -30,15 +30,6 @@ namespace DBAccess.dsReportsTableAdapters {
                 return 0;
             if (ActiveMonthYear != YearMonth)
             {
-                for (int i = 0; i < CommandCollection.Length; i++)
-                {
-                    CommandCollection[i].CommandText = CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
-                }
-
-                if (Adapter.InsertCommand != null) Adapter.InsertCommand.CommandText = Adapter.InsertCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
-                if (Adapter.DeleteCommand != null) Adapter.DeleteCommand.CommandText = Adapter.DeleteCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
-                if (Adapter.UpdateCommand != null) Adapter.UpdateCommand.CommandText = Adapter.UpdateCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
-
                 System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("CreateDaryaftMahianehTable", Connection);
                 try
                 {
@@ -52,6 +43,14 @@ namespace DBAccess.dsReportsTableAdapters {
                     if (cmd.Connection.State == System.Data.ConnectionState.Open)
                         cmd.Connection.Close();
                 }
+                for (int i = 0; i < CommandCollection.Length; i++)
+                {
+                    CommandCollection[i].CommandText = CommandCollection[i].CommandText.Replace(ActiveMonthYear, YearMonth);
+                }
+
+                if (Adapter.InsertCommand != null) Adapter.InsertCommand.CommandText = Adapter.InsertCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
+                if (Adapter.DeleteCommand != null) Adapter.DeleteCommand.CommandText = Adapter.DeleteCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
+                if (Adapter.UpdateCommand != null) Adapter.UpdateCommand.CommandText = Adapter.UpdateCommand.CommandText.Replace(ActiveMonthYear, YearMonth);
                 ActiveMonthYear = YearMonth;
 
                 return CommandCollection.Length;

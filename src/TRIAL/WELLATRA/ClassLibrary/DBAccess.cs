@@ -179,10 +179,10 @@ namespace TRIAL.WELLATRA.ClassLibrary
 		/// <param name="connection"></param>
 		public DBAccess(SqlConnection connection)
 		{
-			// With a supplied connection, both fields point at the same SqlConnection object.
-			// Shared-transaction work and plain commands then run on that one connection.
+			// With a supplied connection, the shared transaction gets a second connection built
+			// from the same string, as the ini constructor does, so Open can open both.
 			SQLConn = connection;
-			SQLPubConn = connection;
+			SQLPubConn = new SqlConnection(connection.ConnectionString);
 			
 			nCnnTimeout = 15;
 			nCmdTimeout = 30;
@@ -240,10 +240,9 @@ namespace TRIAL.WELLATRA.ClassLibrary
 
 			try
 			{
-				// Convert.ToInt32 returns 0 for a null string without throwing, so a missing key
-				// gives a connection timeout of 0. Only text that is not a number falls back to
-				// 15. For example, "20" puts "Connect Timeout=20" into the string.
-				nCnnTimeout = Convert.ToInt32(strConnectionTimeout);
+				// A missing key or text that is not a number falls back to 15. For example, "20"
+				// puts "Connect Timeout=20" into the string.
+				nCnnTimeout = int.Parse(strConnectionTimeout);
 				strConnectionSchema = strConnectionSchema.Replace("TIMEOUT", nCnnTimeout.ToString());
 			}
 			catch
@@ -260,9 +259,9 @@ namespace TRIAL.WELLATRA.ClassLibrary
 
 			try
 			{
-				// The same rule as above applies: a missing key gives 0 and text that is not a
-				// number gives 15. The other constructors default to 30 instead.
-				nCmdTimeout = Convert.ToInt32(strCommandTimeout);
+				// The same rule as above applies: a missing key or text that is not a number gives
+				// 15. The other constructors default to 30 instead.
+				nCmdTimeout = int.Parse(strCommandTimeout);
 			}
 			catch
 			{	// no command timeout in parameters
@@ -588,7 +587,8 @@ namespace TRIAL.WELLATRA.ClassLibrary
 			{
 				if( tranType == TranType.IsolationTran )		// in isolation transaction
 					sqlIsoTran.Rollback();
-
+				else if( tranType == TranType.PublicTran )		// in public transaction
+					SQLPubTran.Rollback();
 
 				throw e;
 			}
