@@ -38,6 +38,8 @@ namespace DbAccess.Tests
             Assert.Equal(1, table.Rows.Count);
             string id = table.Rows[0]["ID"].ToString(), field = "Text";
             table.Rows[0]["Text"] = "外科";
+            Assert.Contains("Text='外科'", master.CreateUpdateSQL());
+            Assert.Equal("内科", master.GetFieldValueByID(ref id, ref field)); // the statement is made, not run
             Assert.True(master.UpdateRow());
             Assert.Equal("外科", master.GetFieldValueByID(ref id, ref field));
             Assert.True(master.GetMaxID() >= int.Parse(id));
@@ -80,7 +82,7 @@ namespace DbAccess.Tests
                 row["TableID"] = "9002";
                 row["Code"] = 2;
                 row["Text"] = "眼科";
-                control.AddNewRow(row);
+                Assert.True(control.AddNewRow(row));
                 Assert.True(control.InsertRow());
 
                 string id = control.GetDataBySelectAndWhereAndOrder("ID", "TableID = '9002'").Rows[0]["ID"].ToString(), field = "Text";
@@ -122,7 +124,8 @@ namespace DbAccess.Tests
             var company = new clsMaster_C00_Company { dbEgn = db };
             Assert.True(company.fInsertCompany("10001", "テスト商事", "テストショウジ", "100-0001", "東京都", "千代田区", "03-1111-2222", "", "", 0));
             Assert.True(company.fInsertCompany("10002", "見本工業", "", "", "", "", "", "", "", 0));
-            Assert.Equal(10002, company.fJigyoMaxNo());
+            Assert.True(company.fInsertCompany("9", "九州支店", "", "", "", "", "", "", "", 0));
+            Assert.Equal(10002, company.fJigyoMaxNo()); // codes compare as numbers: 10002 > 9
 
             DataTable found = company.fSelectCompany("010001");
             Assert.Equal("テスト商事", found.Rows[0]["会社名"]);

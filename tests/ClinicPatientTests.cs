@@ -80,6 +80,13 @@ namespace DbAccess.Tests
 
             Assert.True(former.SetKanjyakyuseiDelete(id));
             Assert.Null(former.GetKanjyakyuseiDisp(rel));
+
+            // The patient's own former names only.
+            Insert("患者.cls患者旧姓", "KyuseiPati, 姓", int.Parse(rel), "鈴木");
+            Insert("患者.cls患者旧姓", "KyuseiPati, 姓", int.Parse(otherRel), "伊藤");
+            DataTable kyusei = basic.GetPatiKyusei("10011");
+            Assert.Single(kyusei.Rows);
+            Assert.Equal("鈴木", kyusei.Rows[0]["姓"]);
         }
 
         [Fact]
@@ -118,6 +125,13 @@ namespace DbAccess.Tests
             // Accounting already made up to that day: nothing more is written.
             Assert.True(accounting.fncLeaveHospitalMakeAcc("10031", new DateTime(2024, 4, 11), "tester"));
             Assert.Equal("1", db.GetCell("SELECT COUNT(*) FROM AccountingInPatient.PtMain WHERE 患者ID = '10031'"));
+
+            // A bed with no charge set: its line can't be made, and no header is left without it.
+            Insert("Ward.BedMain", "ID, 患者_患者ID, 患者_患者名, 入院日, 病棟名, 科目階分類, 病室名, ベッド名, ベッド分類",
+                10032, "10032", "入院二郎", "2024-04-01", "東病棟", "内科", "102", "B", "01");
+            // (The failure is also shown in a message box, which throws here: the test host has no display.)
+            Record.Exception(() => accounting.fncLeaveHospitalMakeAcc("10032", new DateTime(2024, 4, 11), "tester"));
+            Assert.Equal("0", db.GetCell("SELECT COUNT(*) FROM AccountingInPatient.PtMain WHERE 患者ID = '10032'"));
         }
     }
 }

@@ -98,6 +98,11 @@ namespace DbAccess.Tests
             insert.Parameters.Add("@Salary", SqlDbType.Int, 0, "Salary");
             Assert.Throws<SqlException>(() => helper.ChangeBatchData(insert, table, 0));
             Assert.Empty(helper.ExecSqlForData("SELECT * FROM HelperPeople").Rows);
+
+            // The rows keep their changes, so the corrected batch is sent again whole.
+            table.Rows[1]["ID"] = 2;
+            helper.ChangeBatchData(insert, table, 0);
+            Assert.Equal(2, helper.ExecSqlForData("SELECT * FROM HelperPeople").Rows.Count);
         }
     }
 }

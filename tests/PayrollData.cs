@@ -29,6 +29,8 @@ namespace DbAccess.Tests
             Organ(102, 1, "22345", "اداره برق", null, null, null);
             Organ(103, 0, "3000", "وزارت", "وزارت", null, null);
             Execute("INSERT INTO OrganOstanCredit (OstanID, OrganID, Credit, Year) VALUES (0, 101, @p0, @p2), (1, 101, @p1, @p2)", 5000m, 1200m, 1389);
+            // Credits of other years: the year overloads of P2 leave them out.
+            Execute("INSERT INTO OrganOstanCredit (OstanID, OrganID, Credit, Year) VALUES (2, 101, 800, 1388), (2, 101, 900, 1389), (0, 102, 700, 1390)");
             Person(Ali, 101, 1, "0011111111", "1111111111111", "علی", 5);
             Person(Sara, 101, 1, "0022222222", "2222222222", "سارا", 6);
             Person(Reza, 102, 2, "0033333333", "3333333333", "رضا", 5);

@@ -54,6 +54,10 @@ namespace DbAccess.Tests
             Assert.Equal("بانک سپه", Row(table, "ID", 101)["BankKosor"]);
             adapter.Fill(table, 1389);
             Assert.Equal(5000m, Row(table, "ID", 101)["Credit"]);
+            Assert.Equal(DBNull.Value, Row(table, "ID", 102)["Credit"]);
+            adapter.Fill(table, 2, 1, "", 1389);
+            Assert.Equal(new long[] { 101, 102 }, Ids(table));
+            Assert.Equal(900m, Row(table, "ID", 101)["Credit"]);
         }
 
         [Fact]
@@ -100,6 +104,17 @@ namespace DbAccess.Tests
             Assert.Equal(new object[] { 3000m, 4100m, 2L }, new[] { Row(table, "ID", 1)["Daryaft"], Row(table, "ID", 2)["Daryaft"], Row(table, "ID", 2)["OstanID"] });
             adapter.Fill(table, -1, true, true, false, true, 13);
             Assert.Equal(new object[] { 1050m, 2 }, new[] { Row(table, "ID", 101)["Daryaft"], Row(table, "ID", 101)["totalCount"] });
+        }
+
+        [Fact]
+        public void P6StaysOnItsMonthWhenASwitchFails()
+        {
+            var adapter = new ViwDaryaftOrganTableAdapter { ConnectionString = Db };
+            adapter.ChangeDB(New);
+            adapter.ConnectionString = Db.Replace("Initial Catalog=payroll", "Initial Catalog=nosuch");
+            Assert.ThrowsAny<Exception>(() => adapter.ChangeDB(Old));
+            adapter.ConnectionString = Db;
+            Assert.Equal(3050m, Row(adapter.GetData(), "ID", 101)["Daryaft"]);
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using DBACCESS;
 using WMLIB.DB;
 using Xunit;
@@ -156,6 +157,12 @@ namespace DbAccess.Tests
             // A visit class of 100 and up is numbered apart from the outpatient ones.
             Assert.Equal(2, header.fHeaderAcceptMaxNo(day));
             Assert.Equal(3, header.fHeaderAcceptMaxNo_InPati(day));
+
+            // A second subject code given alone keeps the date range and the other filters.
+            Assert.True(Reception.Visit(db, "90013", day.AddDays(1), "2").InsertUketukeData());
+            DataTable bySubject = header.GetAcceptanceByData(day, day, "", "", "2", "", "", "", "");
+            Assert.Equal(new object[] { "90012" }, bySubject.Rows.Cast<DataRow>().Select(r => r["患者ID"]).ToArray());
+            Assert.Equal(int.Parse(second.AcceptanceHeader.relHeader), header.fGetAcceptMax(day, day, "", "", "2", "", "", "", ""));
             db.DbClose();
         }
 
@@ -181,6 +188,14 @@ namespace DbAccess.Tests
 
             Assert.True(detail.fDetailStatus(headerId, "1", "作業状態", "2"));
             Assert.Equal(2, detail.fGetDetailWorkCD(headerId, "1"));
+
+            // The patient is found through the line's header.
+            Assert.True(detail.GetDataUketukeUmu("90021", day));
+            Assert.False(detail.GetDataUketukeUmu("90021", day.AddDays(1)));
+            // A second subject code given alone keeps the date range.
+            Assert.True(Reception.Visit(db, "90022", day.AddDays(1), "3").InsertUketukeData());
+            DataTable bySubject = detail.GetAcceptanceByDataDetail("", day, day, "", "", "3", "", "", "", "");
+            Assert.Equal(new[] { headerId }, bySubject.Rows.Cast<DataRow>().Select(r => r["relHeader"].ToString()).ToArray());
             db.DbClose();
         }
 

@@ -88,11 +88,14 @@ namespace DBAccess
                 }
 
                 // Only one command is set, so Data must hold changes of that kind alone; a row
-                // needing another command makes Update throw and the whole batch rolls back. Rows
-                // keep their changed state until the commit, so a batch rolled back can be sent
-                // again whole.
-                sqldapt.AcceptChangesDuringUpdate = false;
-                sqldapt.Update(Data);
+                // needing another command makes Update throw and the whole batch rolls back. The
+                // rows are written from a copy of the changes, so Data keeps them until the
+                // commit and a batch rolled back can be sent again whole.
+                DataTable changes = Data.GetChanges();
+                if (changes != null)
+                {
+                    sqldapt.Update(changes);
+                }
                 // Commit comes after every row is written, so the batch is stored entirely or not
                 // at all.
                 st.Commit();
