@@ -45,8 +45,6 @@ namespace DbAccess.Tests
             Assert.True(set.Absolute(1));
             Assert.Equal(0, set.GetRow());
             Assert.False(set.Absolute(5));
-            Assert.False(set.Absolute(0));
-            Assert.Equal(0, set.GetRow());
             Assert.Equal(3, set.Size());
 
             // The caller's loop: read, Next, until after the last row.

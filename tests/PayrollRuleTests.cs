@@ -111,7 +111,7 @@ namespace DbAccess.Tests
         {
             var adapter = new ViwDaryaftOrganTableAdapter { ConnectionString = Db };
             adapter.ChangeDB(New);
-            adapter.ConnectionString = Db.Replace("Initial Catalog=payroll", "Initial Catalog=nosuch");
+            adapter.ConnectionString = Db.Replace("Initial Catalog=payroll", "Initial Catalog=nosuch;ConnectRetryCount=0");
             Assert.ThrowsAny<Exception>(() => adapter.ChangeDB(Old));
             adapter.ConnectionString = Db;
             Assert.Equal(3050m, Row(adapter.GetData(), "ID", 101)["Daryaft"]);
