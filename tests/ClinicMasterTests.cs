@@ -46,6 +46,7 @@ namespace DbAccess.Tests
 
             Assert.True(master.DeleteRow(id));
             Assert.Null(master.GetDataByID(id));
+            Assert.False(master.ExecuteSQL("UPDATE Master_C00.Code SET NoSuchColumn = 1")); // refused by the database
 
             Insert("システム.clsMessage", "ID", 11001);
             DateTime server = master.GetDBServerDateTime();
@@ -90,6 +91,7 @@ namespace DbAccess.Tests
                 Assert.Equal("耳鼻科", control.GetFieldValueByID(ref id, ref field));
                 Assert.True(control.DeleteRow(id));
                 Assert.Null(control.GetDataByID(id));
+                Assert.False(control.ExecuteSQL("UPDATE Master_C00.Code SET NoSuchColumn = 1")); // refused by the database
             }
             finally
             {

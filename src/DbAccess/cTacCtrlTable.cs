@@ -380,7 +380,7 @@ namespace DBACCESS
 					
 				lngResult=this.dbEgn.Execute(strSql);
 
-				if ((lngResult == 0))
+				if ((lngResult <= 0))
 				{
 					this.dbEgn.RollbackTrans();
 					return false;
@@ -416,7 +416,7 @@ namespace DBACCESS
 				int lngResult=0;
 				lngResult=this.dbEgn.Execute(strSql);
 
-				if ((lngResult == 0))
+				if ((lngResult <= 0))
 				{
 					this.dbEgn.RollbackTrans();
 					return false;
@@ -447,7 +447,7 @@ namespace DBACCESS
 			{
 				int lngResult=0;
 				lngResult=this.dbEgn.Execute(strSql);
-				if ((lngResult == 0))
+				if ((lngResult <= 0))
 				{
 					return false;
 				}

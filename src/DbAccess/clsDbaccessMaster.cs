@@ -500,7 +500,7 @@ namespace DBACCESS
 
                 lngEfctCnt = _dbEgn.Execute(strSql);
 
-                if (lngEfctCnt == 0)
+                if (lngEfctCnt <= 0)
                 {
                     _dbEgn.RollbackTrans();
                     return false;
@@ -541,7 +541,7 @@ namespace DBACCESS
 
                 int lngEfctCnt = _dbEgn.Execute(strSql);
 
-                if (lngEfctCnt == 0)
+                if (lngEfctCnt <= 0)
                 {
                     _dbEgn.RollbackTrans();
                     return false;
@@ -576,7 +576,7 @@ namespace DBACCESS
 
                 int lngEfctCnt = _dbEgn.Execute(strSql);
 
-                if (lngEfctCnt == 0)
+                if (lngEfctCnt <= 0)
                 {
                     return false;
                 }
