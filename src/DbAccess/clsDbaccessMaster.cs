@@ -272,7 +272,7 @@ namespace DBACCESS
                     {
                         if (columnData.ColumnName != "ID")
                         {
-                            if (_tblList.Rows[(int)lngCnt][lngColCnt].ToString().Length == 0)
+                            if (_tblList.Rows[lngCnt][lngColCnt].ToString().Length == 0)
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
                                 strSql += "Null,";
@@ -280,12 +280,12 @@ namespace DBACCESS
                             else if (columnData.DataType == Type.GetType("System.DateTime"))
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSql += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
+                                strSql += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
                             }
                             else
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSql += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
+                                strSql += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
                             }
                         }
 
@@ -295,7 +295,7 @@ namespace DBACCESS
 
                     strSql = Strings.Left(strSql, strSql.Length - 1);
 
-                    strSql += " Where ID = '" + _tblList.Rows[(int)lngCnt]["ID"].ToString().Replace("'", "''") + "'";
+                    strSql += " Where ID = '" + _tblList.Rows[lngCnt]["ID"].ToString().Replace("'", "''") + "'";
 
                     lngEfctCnt = _dbEgn.Execute(strSql);
                     if (lngEfctCnt == -1) break;
@@ -353,7 +353,7 @@ namespace DBACCESS
                     {
                         if (columnData.ColumnName != "ID")
                         {
-                            if (_tblList.Rows[(int)lngCnt][lngColCnt].ToString().Length == 0)
+                            if (_tblList.Rows[lngCnt][lngColCnt].ToString().Length == 0)
                             {
                                 strSQl += _tblList.Columns[lngColCnt].ColumnName + "=";
                                 strSQl += "Null,";
@@ -361,12 +361,12 @@ namespace DBACCESS
                             else if (columnData.DataType == Type.GetType("System.DateTime"))
                             {
                                 strSQl += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSQl += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
+                                strSQl += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
                             }
                             else
                             {
                                 strSQl += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSQl += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
+                                strSQl += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
                             }
                         }
 
@@ -375,7 +375,7 @@ namespace DBACCESS
 
                     strSQl = Strings.Left(strSQl, strSQl.Length - 1);
 
-                    strSQl += " Where ID = '" + _tblList.Rows[(int)lngCnt]["ID"].ToString().Replace("'", "''") + "'";
+                    strSQl += " Where ID = '" + _tblList.Rows[lngCnt]["ID"].ToString().Replace("'", "''") + "'";
 
                     strAllSQl += (strAllSQl.Length > 0 ? Environment.NewLine : "") + strSQl;
                 }
@@ -419,7 +419,7 @@ namespace DBACCESS
                     {
                         if (columnData.ColumnName != "ID")
                         {
-                            if (_tblList.Rows[(int)lngCnt][lngColCnt].ToString().Length == 0)
+                            if (_tblList.Rows[lngCnt][lngColCnt].ToString().Length == 0)
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
                                 strSql += "Null,";
@@ -427,12 +427,12 @@ namespace DBACCESS
                             else if (columnData.DataType == Type.GetType("System.DateTime"))
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSql += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
+                                strSql += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("/", "-") + "'" + ",";
                             }
                             else
                             {
                                 strSql += _tblList.Columns[lngColCnt].ColumnName + "=";
-                                strSql += "'" + _tblList.Rows[(int)lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
+                                strSql += "'" + _tblList.Rows[lngCnt][lngColCnt].ToString().Replace("'", "''") + "'" + ",";
                             }
                         }
 
@@ -442,7 +442,7 @@ namespace DBACCESS
 
                     strSql = Strings.Left(strSql, strSql.Length - 1);
 
-                    strSql += " Where 患者ID = '" + _tblList.Rows[(int)lngCnt]["患者ID"].ToString().Replace("'", "''") + "'";
+                    strSql += " Where 患者ID = '" + _tblList.Rows[lngCnt]["患者ID"].ToString().Replace("'", "''") + "'";
 
                     lngEfctCnt = _dbEgn.Execute(strSql);
                     if (lngEfctCnt == -1) break;
