@@ -828,10 +828,10 @@ namespace DBACCESS {
 					return "1";
 				} else {
 					// 最大値に１加える
-					string lngTemp = Convert.ToString( Conversion.Val( Table.Rows[0]["MAXID"] ) + 1 );
+					string strNextID = Convert.ToString( Conversion.Val( Table.Rows[0]["MAXID"] ) + 1 );
 					// ０でまくらパディングする
-					lngTemp = lngTemp.PadLeft( Strings.Len( Table.Rows[0]["MAXID"] ), '0' );
-					return lngTemp;
+					strNextID = strNextID.PadLeft( Strings.Len( Table.Rows[0]["MAXID"] ), '0' );
+					return strNextID;
 				}
 
 			} catch( Exception Err ) {
