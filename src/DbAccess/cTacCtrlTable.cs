@@ -1080,9 +1080,7 @@ namespace DBACCESS
 					this.CreateColumnsName();
 				}
 
-				System.Data.DataRow NewRow = this._tblList.NewRow();
-
-				return NewRow;
+				return this._tblList.NewRow();
 			}
 			catch (System.Exception ex)
 			{
