@@ -68,10 +68,9 @@ namespace DBACCESS
 					throw new NullReferenceException();
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ByRefDbEgn = null;
 				ProjectData.ClearProjectError();
@@ -91,10 +90,9 @@ namespace DBACCESS
 			{
 				ByRefDbEgn.DbClose();
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -327,10 +325,9 @@ namespace DBACCESS
 				handle = adp.Fill(dataTable);
 				GetAcceptanceByData = dataTable;
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -450,10 +447,9 @@ namespace DBACCESS
 					fGetAcceptMax = 0;
 				}
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -488,10 +484,9 @@ namespace DBACCESS
 				fUkeMaxNo = RowCount;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fUkeMaxNo = 0;
 				ProjectData.ClearProjectError();
@@ -524,10 +519,9 @@ namespace DBACCESS
 				fHeaderAcceptMaxNo = (int)Math.Round(Val(mDBEC.GetCell(strSql)));
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				// A result of -1 marks a failure, since a real number is always 1 or more.
 				fHeaderAcceptMaxNo = -1;
@@ -557,10 +551,9 @@ namespace DBACCESS
 				fHeaderAcceptMaxNo_InPati = (int)Math.Round(Val(mDBEC.GetCell(strSql)));
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fHeaderAcceptMaxNo_InPati = -1;
 				ProjectData.ClearProjectError();
@@ -608,10 +601,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fGetAcceptMatter = 0;
 				ProjectData.ClearProjectError();
@@ -661,10 +653,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fGetReservMatter = 0;
 				ProjectData.ClearProjectError();
@@ -704,10 +695,9 @@ namespace DBACCESS
 				fGetEntryDate = Value;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fGetEntryDate = DateTime.MinValue;
 				ProjectData.ClearProjectError();
@@ -762,10 +752,9 @@ namespace DBACCESS
 
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fHeaderStatus = false;
 				ProjectData.ClearProjectError();
@@ -813,10 +802,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				mDBEC.RollbackTrans();
 				JyusinBunruiUpdate = false;
@@ -892,10 +880,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -1132,10 +1119,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				// A failure at any step, including BeginTrans, rolls back and returns false.
 				mDBEC.RollbackTrans();
@@ -1193,10 +1179,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -1249,10 +1234,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -1307,10 +1291,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				GetDataUketukeUmu = false;
 				ProjectData.ClearProjectError();
@@ -1360,10 +1343,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				GetDataUketukeInformation = null;
 				ProjectData.ClearProjectError();
@@ -1413,10 +1395,9 @@ namespace DBACCESS
 
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				GetDataUketukeInformation = null;
 				ProjectData.ClearProjectError();
@@ -1459,10 +1440,9 @@ namespace DBACCESS
 				return true;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				SetDataTable = false;
 				ProjectData.ClearProjectError();
@@ -1498,10 +1478,9 @@ namespace DBACCESS
 				fGetAcceptHeaderID = mDBEC.GetCell(strSql);
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				fGetAcceptHeaderID = string.Empty;
 				ProjectData.ClearProjectError();
@@ -1590,10 +1569,9 @@ namespace DBACCESS
 				}
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				AcceptHeaderInsert = false;
 				ProjectData.ClearProjectError();
@@ -1641,10 +1619,9 @@ namespace DBACCESS
 				return true;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				AccptHeaderFieldUpdate = false;
 				ProjectData.ClearProjectError();
@@ -1689,10 +1666,9 @@ namespace DBACCESS
 				return true;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				AccptHeaderFieldUpdate = false;
 				ProjectData.ClearProjectError();
@@ -1746,10 +1722,9 @@ namespace DBACCESS
 				GetAcceptanceHeaderTbl = dataTable;
 
 			}
-			catch (Exception ex2)
+			catch (Exception ex)
 			{
-				ProjectData.SetProjectError(ex2);
-				Exception ex = ex2;
+				ProjectData.SetProjectError(ex);
 				Debug.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
