@@ -115,7 +115,7 @@ namespace DBACCESS
 			OdbcDataAdapter adp = new OdbcDataAdapter();
 			DataTable GetAcceptanceByData = null;
 
-			int handle;
+			int RowCount;
 			string strSql;
 			DataTable dataTable = new DataTable();
 
@@ -257,30 +257,30 @@ namespace DBACCESS
 					strSql += "'" + SqlText(ReserveFlag) + "' ";
 				}
 
-				// flg records whether any subject code was given. With no subject filter, only
+				// hasSubject records whether any subject code was given. With no subject filter, only
 				// details whose work state is '1' are listed.
-				bool flg = false;
+				bool hasSubject = false;
 				if (!IsNothing(SubjectCD1) & !ObjectType.ObjTst("", SubjectCD1, false).Equals(0))
 				{
 					strSql += "And ";
 					strSql += "(";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD1) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
 				if (!IsNothing(SubjectCD2) & !ObjectType.ObjTst("", SubjectCD2, false).Equals(0))
 				{
-					strSql += flg ? "or " : "And (";
+					strSql += hasSubject ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
 				if (!IsNothing(SubjectCD3) & !ObjectType.ObjTst("", SubjectCD3, false).Equals(0))
 				{
-					strSql += flg ? "or " : "And (";
+					strSql += hasSubject ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
 				// The group opened by the first subject code given is closed here.
-				if (flg)
+				if (hasSubject)
 				{
 					strSql += " ) ";
 				}
@@ -309,7 +309,7 @@ namespace DBACCESS
 				strSql += "And ";
 				strSql += "Acceptance.Detail.ステータスコード <> '9' ";
 
-				if (!flg)
+				if (!hasSubject)
 				{
 					strSql += "And ";
 					strSql += "Acceptance.Detail.作業状態 = '1' ";
@@ -322,7 +322,7 @@ namespace DBACCESS
 				}
 				// The table is returned through GetAcceptanceByData. Setting the local to null in
 				// finally does not affect the reference that is returned.
-				handle = adp.Fill(dataTable);
+				RowCount = adp.Fill(dataTable);
 				GetAcceptanceByData = dataTable;
 			}
 			catch (Exception ex)
@@ -384,27 +384,27 @@ namespace DBACCESS
 					strSql += "'" + SqlText(ReserveFlag) + "' ";
 				}
 
-				bool flg = false;
+				bool hasSubject = false;
 				if (!IsNothing(SubjectCD1) & !ObjectType.ObjTst("", SubjectCD1, false).Equals(0))
 				{
 					strSql += "And ";
 					strSql += "(";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD1) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
 				if (!IsNothing(SubjectCD2) & !ObjectType.ObjTst("", SubjectCD2, false).Equals(0))
 				{
-					strSql += flg ? "or " : "And (";
+					strSql += hasSubject ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
 				if (!IsNothing(SubjectCD3) & !ObjectType.ObjTst("", SubjectCD3, false).Equals(0))
 				{
-					strSql += flg ? "or " : "And (";
+					strSql += hasSubject ? "or " : "And (";
 					strSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
-					flg = true;
+					hasSubject = true;
 				}
-				if (flg)
+				if (hasSubject)
 				{
 					strSql += " ) ";
 				}
@@ -1368,7 +1368,7 @@ namespace DBACCESS
 
 			DataTable GetDataUketukeInformation = default;
 
-			int handle;
+			int RowCount;
 			DataTable dataTable = new DataTable();
 
 			try
@@ -1391,7 +1391,7 @@ namespace DBACCESS
 					throw new Exception("GetAdapter");
 				}
 				//--フィル
-				handle = dAdptr.Fill(dataTable);
+				RowCount = dAdptr.Fill(dataTable);
 
 
 			}
@@ -1690,7 +1690,7 @@ namespace DBACCESS
 
 			DataTable GetAcceptanceHeaderTbl = null;
 
-			int handle;
+			int RowCount;
 			string strSql;
 			DataTable dataTable = new DataTable();
 			GetAcceptanceHeaderTbl = null;
@@ -1718,7 +1718,7 @@ namespace DBACCESS
 				{
 					throw new Exception("[Error]:OdbcDataAdapter");
 				}
-				handle = dAdptr.Fill(dataTable);
+				RowCount = dAdptr.Fill(dataTable);
 				GetAcceptanceHeaderTbl = dataTable;
 
 			}
