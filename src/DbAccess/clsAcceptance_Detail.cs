@@ -243,28 +243,28 @@ namespace DBACCESS
                 }
                 // The subject codes given are combined with OR inside one parenthesis, opened by
                 // the first code given; "0" counts as no code.
-                bool flg = false;
+                bool hasSubject = false;
                 if (SubjectCD1 != null && SubjectCD1 != "" && SubjectCD1 != "0")
                 {
                     sSql += "And ";
                     sSql += "(";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD1) + "' ";
-                    flg = true;
+                    hasSubject = true;
                 }
                 if (SubjectCD2 != null && SubjectCD2 != "" && SubjectCD2 != "0")
                 {
-                    sSql += flg ? "or " : "And (";
+                    sSql += hasSubject ? "or " : "And (";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD2) + "' ";
-                    flg = true;
+                    hasSubject = true;
                 }
                 if (SubjectCD3 != null && SubjectCD3 != "" && SubjectCD3 != "0")
                 {
-                    sSql += flg ? "or " : "And (";
+                    sSql += hasSubject ? "or " : "And (";
                     sSql += "Acceptance.Detail.科目コード='" + SqlText(SubjectCD3) + "' ";
-                    flg = true;
+                    hasSubject = true;
                 }
                 // Closes the parenthesis if one was opened.
-                if (flg)
+                if (hasSubject)
                 {
                     sSql += " ) ";
                 }
@@ -332,7 +332,7 @@ namespace DBACCESS
         {
             try
             {
-                int iCell;
+                int iRows;
 
                 string strSql = string.Empty;
 
@@ -361,8 +361,8 @@ namespace DBACCESS
                 {
                     strSql += " and 詳細レコード番号 = " + SqlNumber(strRecNoDetail);
                 }
-                iCell = mDBEC.Execute(strSql);
-                if (iCell > 0)
+                iRows = mDBEC.Execute(strSql);
+                if (iRows > 0)
                 {
                     return true;
                 }
@@ -393,7 +393,7 @@ namespace DBACCESS
         {
             try
             {
-                int iCell;
+                int iRows;
                 string strDay = dtAcceptDay.ToString("yyyy-MM-dd HH:mm:ss");
 
                 string strSql = string.Empty;
@@ -419,8 +419,8 @@ namespace DBACCESS
                 // The integer is written inside quotes, so the database has to convert it to the
                 // column's type for the comparison.
                 strSql += " 詳細レコード番号 = '" + intRecNoDetail + "' ";
-                iCell = mDBEC.Execute(strSql);
-                if (iCell > 0)
+                iRows = mDBEC.Execute(strSql);
+                if (iRows > 0)
                 {
                     return true;
                 }
@@ -603,8 +603,8 @@ namespace DBACCESS
             string UpdateDate, string UpdateCD, string UpdateName, string UpdatePGID,
             string UpdatePC, string StatusCD)
         {
-            int iCell;
-            bool fFlg = true;
+            int iRows;
+            bool fSuccess = true;
             try
             {
                 // Clears the number that does not belong to this kind of visit, so a row never
@@ -1104,13 +1104,13 @@ namespace DBACCESS
                     strSql += SqlNumber(StatusCD);
                 }
                 strSql += ")";
-                iCell = mDBEC.Execute(strSql);
+                iRows = mDBEC.Execute(strSql);
                 // Only -1 is treated as failure here, and the commit still runs afterwards, so a
                 // failed insert ends in a commit and a false result.
-                if (iCell == -1)
+                if (iRows == -1)
                 {
                     Debug.WriteLine("更新失敗");
-                    fFlg = false;
+                    fSuccess = false;
                 }
                 if (mDBEC.CommitTrans() == false)
                 {
@@ -1121,12 +1121,12 @@ namespace DBACCESS
             {
                 Debug.WriteLine(e);
                 mDBEC.RollbackTrans();
-                fFlg = false;
+                fSuccess = false;
             }
             finally
             {
             }
-            return fFlg;
+            return fSuccess;
         }
 
 
@@ -1280,8 +1280,8 @@ namespace DBACCESS
             string strSql = string.Empty;
             //SQLの値文字列
             string strValue = string.Empty;
-            int iCell;
-            bool fFlg = true;
+            int iRows;
+            bool fSuccess = true;
             try
             {
                 // Prefixing "" turns a null argument into an empty string.
@@ -1361,11 +1361,11 @@ namespace DBACCESS
                 strSql = strSql + ") VALUES (";
                 strSql += strValue;
                 strSql += ")";
-                iCell = mDBEC.Execute(strSql);
-                if (iCell == -1)
+                iRows = mDBEC.Execute(strSql);
+                if (iRows == -1)
                 {
                     WMLIB.Debug.WriteLine("更新失敗");
-                    fFlg = false;
+                    fSuccess = false;
                 }
                 // Read even when the insert reported -1, so stInsertID can then hold a key that
                 // does not belong to a new row; check the returned flag first.
@@ -1374,12 +1374,12 @@ namespace DBACCESS
             catch (Exception e)
             {
                 WMLIB.Debug.WriteLine(e);
-                fFlg = false;
+                fSuccess = false;
             }
             finally
             {
             }
-            return fFlg;
+            return fSuccess;
         }
 
         /// <summary>
@@ -1468,7 +1468,7 @@ namespace DBACCESS
         {
             OdbcDataAdapter da = new OdbcDataAdapter();
             DataTable dtbl = null;
-            int iCell;
+            int iRows;
             string strSql;
             dtbl = new DataTable();
             try
@@ -1491,7 +1491,7 @@ namespace DBACCESS
                 {
                     throw (new Exception("[Error]:OdbcDataAdapter"));
                 }
-                iCell = da.Fill(dtbl);
+                iRows = da.Fill(dtbl);
                 return dtbl;
             }
             catch (Exception e)
