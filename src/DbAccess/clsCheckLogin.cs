@@ -101,8 +101,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             return false;
@@ -151,8 +150,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             return false;
@@ -190,8 +188,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             return false;
@@ -238,8 +235,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -305,8 +301,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -371,8 +366,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             finally
