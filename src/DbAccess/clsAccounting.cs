@@ -33,8 +33,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
         }
@@ -54,8 +53,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ByRefDbEgn = null;
                 ProjectData.ClearProjectError();
             }
@@ -70,8 +68,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -122,8 +119,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 fncGetDataTable = false;
                 ProjectData.ClearProjectError();
             }
@@ -346,8 +342,7 @@ namespace DBACCESS
             catch (Exception e)
             {
                 ProjectData.SetProjectError(e);
-                Exception ex = e;
-                WMLIB.Debug.WriteLine(ex);
+                WMLIB.Debug.WriteLine(e);
                 _mDBEC.RollbackTrans();
                 Interaction.MsgBox("退院処理に失敗しました");
                 fncLeaveHospitalMakeAcc = false;
