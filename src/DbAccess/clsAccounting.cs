@@ -80,7 +80,7 @@ namespace DBACCESS
         private bool fncGetDataTable(string p_strSql, ref DataTable p_tblList)
         {
             System.Data.Odbc.OdbcDataReader oDataReader = null;
-            DataColumn tblName;
+            DataColumn tblColumn;
             DataTable tblDbRec = null;
             bool fncGetDataTable = default;
 
@@ -98,9 +98,9 @@ namespace DBACCESS
 
                 for (i = 0; i <= oDataReader.FieldCount - 1; i++)
                 {
-                    tblName = new DataColumn(oDataReader.GetName(i));
-                    tblName.DataType = oDataReader.GetFieldType(i);
-                    tblDbRec.Columns.Add(tblName);
+                    tblColumn = new DataColumn(oDataReader.GetName(i));
+                    tblColumn.DataType = oDataReader.GetFieldType(i);
+                    tblDbRec.Columns.Add(tblColumn);
                 }
 
                 while (oDataReader.Read())
@@ -131,7 +131,7 @@ namespace DBACCESS
                 }
 
                 tblDbRec = null;
-                tblName = null;
+                tblColumn = null;
             }
             return fncGetDataTable;
         }
