@@ -189,7 +189,7 @@ namespace DBACCESS
                             return true;
                         }
 
-                        strStartDate = Convert.ToDateTime(DateAndTime.DateAdd(DateInterval.Day, 1, DateType.FromString(Convert.ToDateTime(tblAccPtMain.Rows[0]["終了日"]).ToString("yyyy-MM-dd")))).ToString("yyyy-MM-dd");
+                        strStartDate = DateAndTime.DateAdd(DateInterval.Day, 1, DateType.FromString(Convert.ToDateTime(tblAccPtMain.Rows[0]["終了日"]).ToString("yyyy-MM-dd"))).ToString("yyyy-MM-dd");
                     }
                 }
                 else
