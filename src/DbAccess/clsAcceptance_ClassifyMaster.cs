@@ -29,7 +29,7 @@ namespace DBACCESS
             string retStr = null;
             try
             {
-                string sqlWhere;
+                string strUketukeKey;
                 string strGetUketuke=string.Empty;
 
                 strGetUketuke = strGetUketuke + " SELECT";
@@ -45,15 +45,15 @@ namespace DBACCESS
                 // Trim runs before the null check, so a null from GetCell would throw here and
                 // land in the catch, making the method return null rather than "". The check below
                 // only sees non-null strings.
-                sqlWhere = mDBEC.GetCell(strGetUketuke).Trim();
+                strUketukeKey = mDBEC.GetCell(strGetUketuke).Trim();
 
-                if (ReferenceEquals(sqlWhere, null))
+                if (ReferenceEquals(strUketukeKey, null))
                 {
                     retStr = "";
                 }
                 else
                 {
-                    retStr = sqlWhere;
+                    retStr = strUketukeKey;
                 }
 
             }
