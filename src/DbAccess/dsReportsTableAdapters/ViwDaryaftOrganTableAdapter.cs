@@ -368,7 +368,7 @@ namespace DBAccess.dsReportsTableAdapters
                 {
                     this.InitConnection();
                 }
-                return ((string)(this._connection.ConnectionString));
+                return this._connection.ConnectionString;
             }
             // The connection and commands are created first so the new timeouts reach them. Each
             // command timeout is set from the connection's connect timeout, so both limits are
