@@ -42,8 +42,8 @@ namespace Common.DatabaseAccess
             DBAccess DB = new DBAccess();
             try
             {
-                // When con is null, the query runs on a new head office connection that this
-                // method does not close.
+                // When con is null, the query runs on a new head office connection, which
+                // ExecuteDataset disposes before it returns.
                 DataSet ds = DB.ExecuteDataset(true, OrganizeUnitType.HeadOffice, con, ts, CommandType.Text, strSQL);
                 return System.Convert.ToInt32(ds.Tables[0].Rows[0][0]) + 1;
             }
